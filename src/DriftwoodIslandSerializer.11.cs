@@ -599,7 +599,7 @@ using DriftwoodIsland.Data;
             int deathCounter = obj.DeathCounter;
             if (deathCounter != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(deathCounter, writer);
             }
             Duration duration = obj.Duration;
@@ -678,19 +678,19 @@ using DriftwoodIsland.Data;
         {
             // The header is written before the value is checked, so an unknown value throws after
             // a header has gone to the stream.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             SkillType skillType = obj;
-            if (skillType != SkillType.InProgress)
+            if (skillType != SkillType.Forage)
             {
-                if (skillType != SkillType.Building)
+                if (skillType != SkillType.Hack)
                 {   
-                    if (skillType != SkillType.Cooking)
+                    if (skillType != SkillType.Heal)
                     {
-                        if (skillType != SkillType.Painting)
+                        if (skillType != SkillType.Build)
                         {
-                            if (skillType != SkillType.Inventing)
+                            if (skillType != SkillType.Guard)
                             {
-                                if (skillType != SkillType.Music)
+                                if (skillType != SkillType.Explore)
                                 {
                                     ProtoWriter.ThrowEnumException(writer, obj);
                                 }
@@ -749,32 +749,32 @@ using DriftwoodIsland.Data;
                                 }
                                 else
                                 {
-                                    result = SkillType.Music;
+                                    result = SkillType.Explore;
                                 }
                             }
                             else
                             {
-                                result = SkillType.Inventing;
+                                result = SkillType.Guard;
                             }
                         }
                         else
                         {
-                            result = SkillType.Painting;
+                            result = SkillType.Build;
                         }
                     }
                     else
                     {
-                        result = SkillType.Cooking;
+                        result = SkillType.Heal;
                     }
                 }
                 else
                 {
-                    result = SkillType.Building;
+                    result = SkillType.Hack;
                 }
             }
             else
             {
-                result = SkillType.InProgress;
+                result = SkillType.Forage;
             }
             return result;
         }
@@ -784,13 +784,13 @@ using DriftwoodIsland.Data;
         /// </summary>
         private static void Write(AssignmentState obj, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             AssignmentState assignmentState = obj;
-            if (assignmentState != AssignmentState.LookingForAssignment)
+            if (assignmentState != AssignmentState.Pending)
             {
-                if (assignmentState != AssignmentState.InProgress)
+                if (assignmentState != AssignmentState.Active)
                 {
-                    if (assignmentState != AssignmentState.DoneWaitingForPickup)
+                    if (assignmentState != AssignmentState.Complete)
                     {
                         ProtoWriter.ThrowEnumException(writer, obj);
                     }
@@ -828,31 +828,31 @@ using DriftwoodIsland.Data;
                     }
                     else
                     {
-                        result = AssignmentState.DoneWaitingForPickup;
+                        result = AssignmentState.Complete;
                     }
                 }
                 else
                 {
-                    result = AssignmentState.InProgress;
+                    result = AssignmentState.Active;
                 }
             }
             else
             {
-                result = AssignmentState.LookingForAssignment;
+                result = AssignmentState.Pending;
             }
             return result;
         }
 		
         /// <summary>
-        /// Only Build (0) and Paint (1) are defined on the wire.
+        /// Only Unknown (0) and Common (1) are defined on the wire.
         /// </summary>
         private static void Write(AssignmentType obj, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             AssignmentType assignmentType = obj;
-            if (assignmentType != AssignmentType.Build)
+            if (assignmentType != AssignmentType.Unknown)
             {
-                if (assignmentType != AssignmentType.Paint)
+                if (assignmentType != AssignmentType.Common)
                 {
                     ProtoWriter.ThrowEnumException(writer, obj);
                 }
@@ -882,12 +882,12 @@ using DriftwoodIsland.Data;
                 }
                 else
                 {
-                    result = AssignmentType.Paint;
+                    result = AssignmentType.Common;
                 }
             }
             else
             {
-                result = AssignmentType.Build;
+                result = AssignmentType.Unknown;
             }
             return result;
         }
@@ -898,7 +898,7 @@ using DriftwoodIsland.Data;
         /// </summary>
         private static void Write(ShopItemType obj, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ShopItemType shopItemType = obj;
             if (shopItemType != ShopItemType.Basic)
             {
@@ -1010,7 +1010,7 @@ using DriftwoodIsland.Data;
             // field 1 is absent.
             if (type != ShopItemType.Basic)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ShopItemType shopItemType = type;
                 if (shopItemType != ShopItemType.Basic)
                 {

@@ -12,38 +12,38 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
     private static void Write(BuildCategory value, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch(value) {
-		case BuildCategory.Bush: 
-			ProtoWriter.WriteInt32((Int32)BuildCategory.Bush, dest);
+		case BuildCategory.Ground: 
+			ProtoWriter.WriteInt32((Int32)BuildCategory.Ground, dest);
 			break;
-		case BuildCategory.Cabin: 
-			ProtoWriter.WriteInt32((Int32)BuildCategory.Cabin, dest);
+		case BuildCategory.Plant1: 
+			ProtoWriter.WriteInt32((Int32)BuildCategory.Plant1, dest);
 			break;
-		case BuildCategory.Cat: 
-			ProtoWriter.WriteInt32((Int32)BuildCategory.Cat, dest);
+		case BuildCategory.Plant2: 
+			ProtoWriter.WriteInt32((Int32)BuildCategory.Plant2, dest);
 			break;
-		case BuildCategory.Chair: 
-			ProtoWriter.WriteInt32((Int32)BuildCategory.Chair, dest);
+		case BuildCategory.Plant3: 
+			ProtoWriter.WriteInt32((Int32)BuildCategory.Plant3, dest);
 			break;
-		case BuildCategory.Floral: 
-			ProtoWriter.WriteInt32((Int32)BuildCategory.Floral, dest);
+		case BuildCategory.Build1: 
+			ProtoWriter.WriteInt32((Int32)BuildCategory.Build1, dest);
 			break;
-		case BuildCategory.Robot: 
-			ProtoWriter.WriteInt32((Int32)BuildCategory.Robot, dest);
+		case BuildCategory.Build2: 
+			ProtoWriter.WriteInt32((Int32)BuildCategory.Build2, dest);
 			break;
-		case BuildCategory.Ship: 
-			ProtoWriter.WriteInt32((Int32)BuildCategory.Ship, dest);
+		case BuildCategory.Build3: 
+			ProtoWriter.WriteInt32((Int32)BuildCategory.Build3, dest);
 			break;
-		case BuildCategory.Tikki: 
-			ProtoWriter.WriteInt32((Int32)BuildCategory.Tikki, dest);
+		case BuildCategory.Wood: 
+			ProtoWriter.WriteInt32((Int32)BuildCategory.Wood, dest);
 			break;
-		case BuildCategory.Transportation: 
-			ProtoWriter.WriteInt32((Int32)BuildCategory.Transportation, dest);
+		case BuildCategory.Rock: 
+			ProtoWriter.WriteInt32((Int32)BuildCategory.Rock, dest);
 			break;
-		case BuildCategory.Tree: 
-			ProtoWriter.WriteInt32((Int32)BuildCategory.Tree, dest);
+		case BuildCategory.Green: 
+			ProtoWriter.WriteInt32((Int32)BuildCategory.Green, dest);
 			break;
-		case BuildCategory.Umbrella: 
-			ProtoWriter.WriteInt32((Int32)BuildCategory.Umbrella, dest);
+		case BuildCategory.Water: 
+			ProtoWriter.WriteInt32((Int32)BuildCategory.Water, dest);
 			break;
 		default:
 			ProtoWriter.ThrowEnumException(dest, value);
@@ -52,35 +52,35 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 	}
     /// <summary>
     /// The Int32 is mapped back by literal, while Write emits the enum's own underlying value. A
-    /// round trip therefore holds only while Bush..Umbrella keep the values 0..10 in this order.
-    /// For example, if Cat were renumbered to 20, Write would emit 20 and this method would reject
+    /// round trip therefore holds only while Ground..Water keep the values 0..10 in this order.
+    /// For example, if Plant2 were renumbered to 20, Write would emit 20 and this method would reject
     /// it.
     /// </summary>
     private static BuildCategory Read(BuildCategory value, ProtoReader source) {
 		Int32 num = source.ReadInt32();
 		switch(num) {
 		case 0 :
-			return BuildCategory.Bush;
+			return BuildCategory.Ground;
 		case 1 :
-			return BuildCategory.Cabin;
+			return BuildCategory.Plant1;
 		case 2 :
-			return BuildCategory.Cat;
+			return BuildCategory.Plant2;
 		case 3 :
-			return BuildCategory.Chair;
+			return BuildCategory.Plant3;
 		case 4 :
-			return BuildCategory.Floral;
+			return BuildCategory.Build1;
 		case 5 :
-			return BuildCategory.Robot;
+			return BuildCategory.Build2;
 		case 6 :
-			return BuildCategory.Ship;
+			return BuildCategory.Build3;
 		case 7 :
-			return BuildCategory.Tikki;
+			return BuildCategory.Wood;
 		case 8 :
-			return BuildCategory.Transportation;
+			return BuildCategory.Rock;
 		case 9 :
-			return BuildCategory.Tree;
+			return BuildCategory.Green;
 		case 10 :
-			return BuildCategory.Umbrella;
+			return BuildCategory.Water;
 		default:
 			// ThrowEnumException throws; the return after it only gives the compiler a value on
 			// this path.

@@ -474,7 +474,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 				/// Renumbering or reordering the cases breaks every stream written before the
 				/// change. An unknown key writes nothing and raises no error.
 				/// </summary>
-				protected internal override void Serialize(int key, object value, ProtoWriter dest)
+				protected override void Serialize(int key, object value, ProtoWriter dest)
 				{
 					switch (key)
 					{
@@ -755,7 +755,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 				/// in, so callers must use the return value. An unknown key returns null without
 				/// reading anything from the source.
 				/// </summary>
-				protected internal override object Deserialize(int key, object value, ProtoReader source)
+				protected override object Deserialize(int key, object value, ProtoReader source)
 				{
 					switch (key)
 					{

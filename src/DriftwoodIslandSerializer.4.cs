@@ -412,9 +412,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
             }
 
             SkillType Type = obj.Type;
-            // Mining is never written. When the field is absent, Read(SkillModifier) leaves Type
+            // Forage is never written. When the field is absent, Read(SkillModifier) leaves Type
             // as the new instance holds it.
-            if (Type != SkillType.Mining)
+            if (Type != SkillType.Forage)
             {
                   ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                   // The numbers written here are fixed by this switch, not by the enum's declared
@@ -422,37 +422,37 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                   // a number here does not.
                   switch (Type )
                   {
-                        case SkillType.Mining:
+                        case SkillType.Forage:
                               {
                                     ProtoWriter.WriteInt32(0, writer);
 
                               }
                               break;
-                        case SkillType.Combat:
+                        case SkillType.Hack:
                               {
                                     ProtoWriter.WriteInt32(1, writer);
 
                               }
                               break;
-                        case SkillType.Scavenging:
+                        case SkillType.Heal:
                               {
                                     ProtoWriter.WriteInt32(2, writer);
 
                               }
                               break;
-                        case SkillType.Construction:
+                        case SkillType.Build:
                               {
                                     ProtoWriter.WriteInt32(3, writer);
 
                               }
                               break;
-                        case SkillType.Fishing:
+                        case SkillType.Guard:
                               {
                                     ProtoWriter.WriteInt32(4, writer);
 
                               }
                               break;
-                        case SkillType.Processing:
+                        case SkillType.Explore:
                               {
                                     ProtoWriter.WriteInt32(5, writer);
 
@@ -495,22 +495,22 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                                     switch (val2)
                                     {
                                           case 0:
-                                                Type = SkillType.Mining;
+                                                Type = SkillType.Forage;
                                                 break;
                                           case 1:
-                                                Type = SkillType.Combat;
+                                                Type = SkillType.Hack;
                                                 break;
                                           case 2:
-                                                Type = SkillType.Scavenging;
+                                                Type = SkillType.Heal;
                                                 break;
                                           case 3:
-                                                Type = SkillType.Construction;
+                                                Type = SkillType.Build;
                                                 break;
                                           case 4:
-                                                Type = SkillType.Fishing;
+                                                Type = SkillType.Guard;
                                                 break;
                                           case 5:
-                                                Type = SkillType.Processing;
+                                                Type = SkillType.Explore;
                                                 break;
                                           default:
                                                 // Numbers outside 0–5 throw instead of producing an

@@ -333,7 +333,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
         bool num1 = false;
         bool __pg__instance1 = value.Visible;
         if (__pg__instance1 != num1) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(__pg__instance1, writer);
         }
     }
@@ -438,7 +438,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
         bool num1 = false;
         bool __pg__instance2 = value.ForceUpgrade;
         if (__pg__instance2 != num1) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(__pg__instance2, writer);
         }
     }

@@ -104,12 +104,12 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
         // Zero is not written at all, so a reader sees a missing field and keeps whatever the
         // constructor set; a constructor default other than zero would then win over a saved zero.
         if (field_NumOfHorizontalTiles != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(field_NumOfHorizontalTiles, writer);
         }
         int field_NumOfVerticalTiles = obj.NumOfVerticalTiles;
         if (field_NumOfVerticalTiles != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(field_NumOfVerticalTiles, writer);
         }
         float field_TileWidth = obj.TileWidth;
@@ -200,12 +200,12 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
         }
         int field_Index = obj.Index;
         if (field_Index != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(field_Index, writer);
         }
         bool field_Enabled = obj.Enabled;
         if (field_Enabled != default(bool)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(field_Enabled, writer);
         }
     }
@@ -249,7 +249,7 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
         }
         bool field_CanEquipTool = obj.CanEquipTool;
         if (field_CanEquipTool != default(bool)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(field_CanEquipTool, writer);
         }
         global::DriftwoodIsland.Data.Hat field_Hat = obj.Hat;
@@ -259,7 +259,7 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
         }
         bool field_CanEquipHat = obj.CanEquipHat;
         if (field_CanEquipHat != default(bool)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(field_CanEquipHat, writer);
         }
     }
@@ -491,7 +491,7 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
         }
         int field_DeathCounter = obj.DeathCounter;
         if (field_DeathCounter != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(field_DeathCounter, writer);
         }
     }
@@ -516,18 +516,18 @@ public sealed partial class DriftwoodIslandSerializer : global::ProtoBuf.Meta.Ty
 
     /// <summary>
     /// Each rarity is written as an explicit number under field 1, so the saved value stays fixed
-    /// even if the enum members are reordered; for example Rare is always stored as 2.
+    /// even if the enum members are reordered; for example unique is always stored as 2.
     /// </summary>
     private static void Write(global::DriftwoodIsland.Data.RarityType val, global::ProtoBuf.ProtoWriter dest) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch(val) {
-            case global::DriftwoodIsland.Data.RarityType.Common:
+            case global::DriftwoodIsland.Data.RarityType.normal:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                 break;
-            case global::DriftwoodIsland.Data.RarityType.Uncommon:
+            case global::DriftwoodIsland.Data.RarityType.rare:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case global::DriftwoodIsland.Data.RarityType.Rare:
+            case global::DriftwoodIsland.Data.RarityType.unique:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                 break;
             // Any value outside the three named members throws rather than writing a number no

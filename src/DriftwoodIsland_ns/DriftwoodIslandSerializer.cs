@@ -1,5 +1,3 @@
-namespace DriftwoodIsland_ns
-{
     public sealed partial class DriftwoodIslandSerializer: global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -23,20 +21,20 @@ namespace DriftwoodIsland_ns
                 case global::DriftwoodIsland.Data.SkillType.Forage:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)global::DriftwoodIsland.Data.SkillType.Forage, writer);
                     break;
-                case global::DriftwoodIsland.Data.SkillType.Craft:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::DriftwoodIsland.Data.SkillType.Craft, writer);
+                case global::DriftwoodIsland.Data.SkillType.Hack:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::DriftwoodIsland.Data.SkillType.Hack, writer);
                     break;
-                case global::DriftwoodIsland.Data.SkillType.Scrap:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::DriftwoodIsland.Data.SkillType.Scrap, writer);
+                case global::DriftwoodIsland.Data.SkillType.Heal:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::DriftwoodIsland.Data.SkillType.Heal, writer);
                     break;
-                case global::DriftwoodIsland.Data.SkillType.Science:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::DriftwoodIsland.Data.SkillType.Science, writer);
+                case global::DriftwoodIsland.Data.SkillType.Build:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::DriftwoodIsland.Data.SkillType.Build, writer);
                     break;
-                case global::DriftwoodIsland.Data.SkillType.Medical:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::DriftwoodIsland.Data.SkillType.Medical, writer);
+                case global::DriftwoodIsland.Data.SkillType.Guard:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::DriftwoodIsland.Data.SkillType.Guard, writer);
                     break;
-                case global::DriftwoodIsland.Data.SkillType.Repair:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::DriftwoodIsland.Data.SkillType.Repair, writer);
+                case global::DriftwoodIsland.Data.SkillType.Explore:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::DriftwoodIsland.Data.SkillType.Explore, writer);
                     break;
                 default:
                     // A value that matches no named member, such as a cast integer, makes the
@@ -83,20 +81,20 @@ namespace DriftwoodIsland_ns
                             case (int)global::DriftwoodIsland.Data.SkillType.Forage:
                                 typeCSharpSucks = global::DriftwoodIsland.Data.SkillType.Forage;
                                 break;
-                            case (int)global::DriftwoodIsland.Data.SkillType.Craft:
-                                typeCSharpSucks = global::DriftwoodIsland.Data.SkillType.Craft;
+                            case (int)global::DriftwoodIsland.Data.SkillType.Hack:
+                                typeCSharpSucks = global::DriftwoodIsland.Data.SkillType.Hack;
                                 break;
-                            case (int)global::DriftwoodIsland.Data.SkillType.Scrap:
-                                typeCSharpSucks = global::DriftwoodIsland.Data.SkillType.Scrap;
+                            case (int)global::DriftwoodIsland.Data.SkillType.Heal:
+                                typeCSharpSucks = global::DriftwoodIsland.Data.SkillType.Heal;
                                 break;
-                            case (int)global::DriftwoodIsland.Data.SkillType.Science:
-                                typeCSharpSucks = global::DriftwoodIsland.Data.SkillType.Science;
+                            case (int)global::DriftwoodIsland.Data.SkillType.Build:
+                                typeCSharpSucks = global::DriftwoodIsland.Data.SkillType.Build;
                                 break;
-                            case (int)global::DriftwoodIsland.Data.SkillType.Medical:
-                                typeCSharpSucks = global::DriftwoodIsland.Data.SkillType.Medical;
+                            case (int)global::DriftwoodIsland.Data.SkillType.Guard:
+                                typeCSharpSucks = global::DriftwoodIsland.Data.SkillType.Guard;
                                 break;
-                            case (int)global::DriftwoodIsland.Data.SkillType.Repair:
-                                typeCSharpSucks = global::DriftwoodIsland.Data.SkillType.Repair;
+                            case (int)global::DriftwoodIsland.Data.SkillType.Explore:
+                                typeCSharpSucks = global::DriftwoodIsland.Data.SkillType.Explore;
                                 break;
                             // A stored number with no matching SkillType member makes the whole
                             // read fail.
@@ -708,4 +706,3 @@ namespace DriftwoodIsland_ns
             return obj;
         }
     }
-}
