@@ -11,11 +11,9 @@ using Xunit;
 static class ModelGraph
 {
     const int MaxDepth = 3;
-    static readonly Type[] modelTypes = typeof(GameData).Assembly.GetTypes().Where(t => t.Namespace == "DriftwoodIsland.Data").ToArray();
+    public static readonly Type[] ModelTypes = typeof(GameData).Assembly.GetTypes().Where(t => t.Namespace == "DriftwoodIsland.Data").ToArray();
     static readonly Dictionary<Type, int> turns = new Dictionary<Type, int>();
     static int counter;
-
-    public static Type[] ModelTypes => modelTypes;
 
     public static T Fill<T>() => (T)Fill(typeof(T));
 
@@ -41,7 +39,7 @@ static class ModelGraph
     // several kinds of Base, Amount and Modifier.
     static Type Concrete(Type declared)
     {
-        var choices = modelTypes.Where(declared.IsAssignableFrom).OrderBy(t => t.Name).ToArray();
+        var choices = ModelTypes.Where(declared.IsAssignableFrom).OrderBy(t => t.Name).ToArray();
         turns.TryGetValue(declared, out int turn);
         turns[declared] = turn + 1;
         return choices[turn % choices.Length];
