@@ -271,6 +271,8 @@ using DriftwoodIsland.Data;
                         ProtoReader.NoteObject(world16, reader);
                         obj = world16;
                     }
+                    // Camp has no key of its own: 50 is the key of the whole Base family, and
+                    // Read(Base) finds the Camp nested at field 406.
                     Camp camp = (Camp) BclHelpers.ReadNetObject(obj.Camp, reader, 50, typeof(Camp), BclHelpers.NetObjectOptions.AsReference);
                     if (camp != null)
                     {

@@ -518,6 +518,8 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 		}
 		{
 			DriftwoodIsland.Data.Camp camp = cookBook.Camp;
+			// Like Map, Camp is written under 50, the Base family's key; Write(Base) nests it at
+			// its own field, so it reads back as a Camp.
 			if(((object) camp)!=null) {
 				ProtoWriter.WriteFieldHeader(21, WireType.String, writer);
 				ProtoBuf.BclHelpers.WriteNetObject(camp, writer, 50, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
