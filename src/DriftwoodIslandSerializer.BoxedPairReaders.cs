@@ -8,7 +8,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 	/// Every method here has the same shape: take the pair as object, pass it to the typed Read
 	/// overload for that pair type, and return the result boxed as object.
 	/// </summary>
-	internal static object _75(object value, ProtoReader reader)
+	internal static object ReadBoxedStoryPair(object value, ProtoReader reader)
 	{
 		// KeyValuePair is a struct, so unboxing a null object would throw NullReferenceException.
 		// Null therefore takes the default pair below.
@@ -22,7 +22,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 		return Read(default(KeyValuePair<string, DriftwoodIsland.Data.Story>), reader);
 	}
 
-	internal static object _76(object value, ProtoReader reader)
+	internal static object ReadBoxedWantStringListPair(object value, ProtoReader reader)
 	{
 		if ((value != null))
 		{
@@ -31,7 +31,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 		return Read(default(KeyValuePair<DriftwoodIsland.Data.Want, List<string>>), reader);
 	}
 
-	internal static object _77(object value, ProtoReader reader)
+	internal static object ReadBoxedAmountPair(object value, ProtoReader reader)
 	{
 		if ((value != null))
 		{
@@ -40,7 +40,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 		return Read(default(KeyValuePair<string, DriftwoodIsland.Data.Amount>), reader);
 	}
 
-	internal static object _78(object value, ProtoReader reader)
+	internal static object ReadBoxedLiveEventPair(object value, ProtoReader reader)
 	{
 		if ((value != null))
 		{
@@ -49,7 +49,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 		return Read(default(KeyValuePair<string, DriftwoodIsland.Data.LiveEvent>), reader);
 	}
 
-	internal static object _79(object value, ProtoReader reader)
+	internal static object ReadBoxedIntWantPair(object value, ProtoReader reader)
 	{
 		if ((value != null))
 		{
@@ -59,7 +59,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 		return Read(default(KeyValuePair<int, DriftwoodIsland.Data.Want>), reader);
 	}
 
-	internal static object _80(object value, ProtoReader reader)
+	internal static object ReadBoxedIntListPair(object value, ProtoReader reader)
 	{
 		if ((value != null))
 		{
@@ -68,7 +68,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 		return Read(default(KeyValuePair<string, List<int>>), reader);
 	}
 
-	internal static object _81(object value, ProtoReader reader)
+	internal static object ReadBoxedShopItemPair(object value, ProtoReader reader)
 	{
 		if ((value != null))
 		{
@@ -77,7 +77,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 		return Read(default(KeyValuePair<string, DriftwoodIsland.Data.ShopItem>), reader);
 	}
 
-	internal static object _82(object value, ProtoReader reader)
+	internal static object ReadBoxedIntStringListPair(object value, ProtoReader reader)
 	{
 		if ((value != null))
 		{
@@ -86,7 +86,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 		return Read(default(KeyValuePair<int, List<string>>), reader);
 	}
 
-	internal static object _83(object value, ProtoReader reader)
+	internal static object ReadBoxedMapSlotPair(object value, ProtoReader reader)
 	{
 		if ((value != null))
 		{
@@ -95,7 +95,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 		return Read(default(KeyValuePair<string, DriftwoodIsland.Data.MapSlot>), reader);
 	}
 
-	internal static object _84(object value, ProtoReader reader)
+	internal static object ReadBoxedCampSlotPair(object value, ProtoReader reader)
 	{
 		if ((value != null))
 		{
@@ -104,7 +104,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 		return Read(default(KeyValuePair<string, DriftwoodIsland.Data.CampSlot>), reader);
 	}
 
-	internal static object _85(object value, ProtoReader reader)
+	internal static object ReadBoxedCampSlotListPair(object value, ProtoReader reader)
 	{
 		if ((value != null))
 		{
@@ -113,7 +113,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 		return Read(default(KeyValuePair<string, List<DriftwoodIsland.Data.CampSlot>>), reader);
 	}
 
-	internal static object _86(object value, ProtoReader reader)
+	internal static object ReadBoxedStringPair(object value, ProtoReader reader)
 	{
 		if ((value != null))
 		{
@@ -122,7 +122,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 		return Read(default(KeyValuePair<string, string>), reader);
 	}
 
-	internal static object _87(object value, ProtoReader reader)
+	internal static object ReadBoxedIntPair(object value, ProtoReader reader)
 	{
 		if ((value != null))
 		{

@@ -913,31 +913,31 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 					case 74:
 						return ReadBoxedWantListPair(value, source);
 					case 75:
-						return _75(value, source);
+						return ReadBoxedStoryPair(value, source);
 					case 76:
-						return _76(value, source);
+						return ReadBoxedWantStringListPair(value, source);
 					case 77:
-						return _77(value, source);
+						return ReadBoxedAmountPair(value, source);
 					case 78:
-						return _78(value, source);
+						return ReadBoxedLiveEventPair(value, source);
 					case 79:
-						return _79(value, source);
+						return ReadBoxedIntWantPair(value, source);
 					case 80:
-						return _80(value, source);
+						return ReadBoxedIntListPair(value, source);
 					case 81:
-						return _81(value, source);
+						return ReadBoxedShopItemPair(value, source);
 					case 82:
-						return _82(value, source);
+						return ReadBoxedIntStringListPair(value, source);
 					case 83:
-						return _83(value, source);
+						return ReadBoxedMapSlotPair(value, source);
 					case 84:
-						return _84(value, source);
+						return ReadBoxedCampSlotPair(value, source);
 					case 85:
-						return _85(value, source);
+						return ReadBoxedCampSlotListPair(value, source);
 					case 86:
-						return _86(value, source);
+						return ReadBoxedStringPair(value, source);
 					case 87:
-						return _87(value, source);
+						return ReadBoxedIntPair(value, source);
 					}
 					// Reached only for keys with no case. The source stream is left where it was.
 					return null;
