@@ -10,13 +10,13 @@
             // than being saved as a plain Skill.
             if ((object)obj.GetType() != typeof(global::DriftwoodIsland.Data.Skill))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Skill), obj.GetType());
-            global::DriftwoodIsland.Data.SkillType typeCSharpSucks = obj.Type;
+            global::DriftwoodIsland.Data.SkillType type = obj.Type;
             // Field 1 is written even when Type holds its default value. Readers therefore always
             // see the skill type explicitly.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // The stored value is the enum's numeric value. Changing the number behind an existing
             // member changes what older saves load as.
-            switch (typeCSharpSucks)
+            switch (type)
             {
                 case global::DriftwoodIsland.Data.SkillType.Forage:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)global::DriftwoodIsland.Data.SkillType.Forage, writer);
@@ -39,16 +39,16 @@
                 default:
                     // A value that matches no named member, such as a cast integer, makes the
                     // whole write fail.
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, typeCSharpSucks);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, type);
                     break;
             }
-            bool boolCSharpSucks = obj.IsHidden;
+            bool isHidden = obj.IsHidden;
             // IsHidden is written only when true. On read, an absent field leaves the property as
             // the new object set it.
-            if (boolCSharpSucks)
+            if (isHidden)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(boolCSharpSucks, writer);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(isHidden, writer);
             }
         }
         /// <summary>
@@ -57,12 +57,12 @@
         /// </summary>
         private static global::DriftwoodIsland.Data.Skill Read(global::DriftwoodIsland.Data.Skill obj, global::ProtoBuf.ProtoReader reader)
         {
-            global::DriftwoodIsland.Data.SkillType typeCSharpSucks = default(global::DriftwoodIsland.Data.SkillType);
-            int fieldNumberCSharpSucks;
+            global::DriftwoodIsland.Data.SkillType type = default(global::DriftwoodIsland.Data.SkillType);
+            int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the current sub-message, which ends the
             // loop.
-            while ((fieldNumberCSharpSucks = reader.ReadFieldHeader()) > 0)
-                switch (fieldNumberCSharpSucks)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     case 1:
                         // The object is created lazily, so a caller-supplied instance is filled in
@@ -79,22 +79,22 @@
                         switch (tag)
                         {
                             case (int)global::DriftwoodIsland.Data.SkillType.Forage:
-                                typeCSharpSucks = global::DriftwoodIsland.Data.SkillType.Forage;
+                                type = global::DriftwoodIsland.Data.SkillType.Forage;
                                 break;
                             case (int)global::DriftwoodIsland.Data.SkillType.Hack:
-                                typeCSharpSucks = global::DriftwoodIsland.Data.SkillType.Hack;
+                                type = global::DriftwoodIsland.Data.SkillType.Hack;
                                 break;
                             case (int)global::DriftwoodIsland.Data.SkillType.Heal:
-                                typeCSharpSucks = global::DriftwoodIsland.Data.SkillType.Heal;
+                                type = global::DriftwoodIsland.Data.SkillType.Heal;
                                 break;
                             case (int)global::DriftwoodIsland.Data.SkillType.Build:
-                                typeCSharpSucks = global::DriftwoodIsland.Data.SkillType.Build;
+                                type = global::DriftwoodIsland.Data.SkillType.Build;
                                 break;
                             case (int)global::DriftwoodIsland.Data.SkillType.Guard:
-                                typeCSharpSucks = global::DriftwoodIsland.Data.SkillType.Guard;
+                                type = global::DriftwoodIsland.Data.SkillType.Guard;
                                 break;
                             case (int)global::DriftwoodIsland.Data.SkillType.Explore:
-                                typeCSharpSucks = global::DriftwoodIsland.Data.SkillType.Explore;
+                                type = global::DriftwoodIsland.Data.SkillType.Explore;
                                 break;
                             // A stored number with no matching SkillType member makes the whole
                             // read fail.
@@ -102,7 +102,7 @@
                                 reader.ThrowEnumException(typeof(global::DriftwoodIsland.Data.SkillType), tag);
                                 break;
                         }
-                        obj.Type = typeCSharpSucks;
+                        obj.Type = type;
                         break;
                     case 3:
                         if ((object)obj == null)
@@ -110,8 +110,7 @@
                             obj = new global::DriftwoodIsland.Data.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        bool boolCSharpSucks = reader.ReadBoolean();
-                        obj.IsHidden = boolCSharpSucks;
+                        obj.IsHidden = reader.ReadBoolean();
                         break;
                     // Unknown field numbers are skipped, so data carrying extra fields still
                     // loads.
@@ -176,50 +175,50 @@
                 else if ((object)obj.GetType() != typeof(global::DriftwoodIsland.Data.Amount))
                     global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Amount), obj.GetType());
             }
-            float floatCSharpSucks = obj.Min;
+            float min = obj.Min;
             // Zero is left out of the stream. -0F compares equal to 0F, so it is dropped too,
             // while NaN is written. On read, an absent field is not assigned.
-            if (floatCSharpSucks != 0F)
+            if (min != 0F)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, writer);
-                global::ProtoBuf.ProtoWriter.WriteSingle(floatCSharpSucks, writer);
+                global::ProtoBuf.ProtoWriter.WriteSingle(min, writer);
             }
-            float floatCSharpSucks0 = obj.Max;
-            if (floatCSharpSucks0 != 0F)
+            float max = obj.Max;
+            if (max != 0F)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, writer);
-                global::ProtoBuf.ProtoWriter.WriteSingle(floatCSharpSucks0, writer);
+                global::ProtoBuf.ProtoWriter.WriteSingle(max, writer);
             }
-            float floatCSharpSucks1 = obj.RawCurrent;
-            if (floatCSharpSucks1 != 0F)
+            float rawCurrent = obj.RawCurrent;
+            if (rawCurrent != 0F)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, writer);
-                global::ProtoBuf.ProtoWriter.WriteSingle(floatCSharpSucks1, writer);
+                global::ProtoBuf.ProtoWriter.WriteSingle(rawCurrent, writer);
             }
-            float floatCSharpSucks2 = obj.Sequence;
-            if (floatCSharpSucks2 != 0F)
+            float sequence = obj.Sequence;
+            if (sequence != 0F)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Fixed32, writer);
-                global::ProtoBuf.ProtoWriter.WriteSingle(floatCSharpSucks2, writer);
+                global::ProtoBuf.ProtoWriter.WriteSingle(sequence, writer);
             }
-            bool boolCSharpSucks = obj.Unlimited;
+            bool unlimited = obj.Unlimited;
             // Unlimited, Overflow and Underflow are each written only when true.
-            if (boolCSharpSucks)
+            if (unlimited)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(boolCSharpSucks, writer);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(unlimited, writer);
             }
-            bool boolCSharpSucks0 = obj.Overflow;
-            if (boolCSharpSucks0)
+            bool overflow = obj.Overflow;
+            if (overflow)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(boolCSharpSucks0, writer);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(overflow, writer);
             }
-            bool boolCSharpSucks1 = obj.Underflow;
-            if (boolCSharpSucks1)
+            bool underflow = obj.Underflow;
+            if (underflow)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(boolCSharpSucks1, writer);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(underflow, writer);
             }
         }
         /// <summary>
@@ -228,12 +227,11 @@
         /// </summary>
         private static global::DriftwoodIsland.Data.Amount Read(global::DriftwoodIsland.Data.Amount obj, global::ProtoBuf.ProtoReader reader)
         {
-            float floatCSharpSucks;
-            int fieldNumberCSharpSucks;
+            int fieldNumber;
             // Base fields and the subtype marker can come in any order. Base fields read before
             // the marker land on a plain Amount at first.
-            while ((fieldNumberCSharpSucks = reader.ReadFieldHeader()) > 0)
-                switch (fieldNumberCSharpSucks)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     case 1:
                         if ((object)obj == null)
@@ -241,8 +239,7 @@
                             obj = new global::DriftwoodIsland.Data.Amount();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        floatCSharpSucks = reader.ReadSingle();
-                        obj.Min = floatCSharpSucks;
+                        obj.Min = reader.ReadSingle();
                         break;
                     case 2:
                         if ((object)obj == null)
@@ -250,8 +247,7 @@
                             obj = new global::DriftwoodIsland.Data.Amount();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        floatCSharpSucks = reader.ReadSingle();
-                        obj.Max = floatCSharpSucks;
+                        obj.Max = reader.ReadSingle();
                         break;
                     case 3:
                         if ((object)obj == null)
@@ -259,8 +255,7 @@
                             obj = new global::DriftwoodIsland.Data.Amount();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        floatCSharpSucks = reader.ReadSingle();
-                        obj.RawCurrent = floatCSharpSucks;
+                        obj.RawCurrent = reader.ReadSingle();
                         break;
                     case 4:
                         if ((object)obj == null)
@@ -268,8 +263,7 @@
                             obj = new global::DriftwoodIsland.Data.Amount();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        floatCSharpSucks = reader.ReadSingle();
-                        obj.Sequence = floatCSharpSucks;
+                        obj.Sequence = reader.ReadSingle();
                         break;
                     case 5:
                         if ((object)obj == null)
@@ -277,8 +271,7 @@
                             obj = new global::DriftwoodIsland.Data.Amount();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        bool boolCSharpSucks = reader.ReadBoolean();
-                        obj.Unlimited = boolCSharpSucks;
+                        obj.Unlimited = reader.ReadBoolean();
                         break;
                     case 6:
                         if ((object)obj == null)
@@ -286,8 +279,7 @@
                             obj = new global::DriftwoodIsland.Data.Amount();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        boolCSharpSucks = reader.ReadBoolean();
-                        obj.Overflow = boolCSharpSucks;
+                        obj.Overflow = reader.ReadBoolean();
                         break;
                     case 7:
                         if ((object)obj == null)
@@ -295,8 +287,7 @@
                             obj = new global::DriftwoodIsland.Data.Amount();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        boolCSharpSucks = reader.ReadBoolean();
-                        obj.Underflow = boolCSharpSucks;
+                        obj.Underflow = reader.ReadBoolean();
                         break;
                     case 550:
                         {
@@ -312,13 +303,13 @@
                             }
                             // When obj is still null the cast gives null, and Read(Health) is
                             // handed null to create the instance.
-                            global::DriftwoodIsland.Data.Health subitemCSharpSucks = (global::DriftwoodIsland.Data.Health)obj;
+                            global::DriftwoodIsland.Data.Health subitem = (global::DriftwoodIsland.Data.Health)obj;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            global::DriftwoodIsland.Data.Health subitemCSharpSucks0 = Read(subitemCSharpSucks, reader);
+                            global::DriftwoodIsland.Data.Health result = Read(subitem, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             // The instance returned by the subtype read becomes obj, so the base
                             // fields that follow are set on it.
-                            obj = subitemCSharpSucks0;
+                            obj = result;
                             break;
                         }
                     case 551:
@@ -330,11 +321,11 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(mergeTarget, reader);
                                 obj = (global::DriftwoodIsland.Data.Amount)global::ProtoBuf.ProtoReader.Merge(reader, obj, mergeTarget);
                             }
-                            global::DriftwoodIsland.Data.Energy subitemCSharpSucks = (global::DriftwoodIsland.Data.Energy)obj;
+                            global::DriftwoodIsland.Data.Energy subitem = (global::DriftwoodIsland.Data.Energy)obj;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            global::DriftwoodIsland.Data.Energy subitemCSharpSucks0 = Read(subitemCSharpSucks, reader);
+                            global::DriftwoodIsland.Data.Energy result = Read(subitem, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            obj = subitemCSharpSucks0;
+                            obj = result;
                             break;
                         }
                     case 552:
@@ -346,11 +337,11 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(mergeTarget, reader);
                                 obj = (global::DriftwoodIsland.Data.Amount)global::ProtoBuf.ProtoReader.Merge(reader, obj, mergeTarget);
                             }
-                            global::DriftwoodIsland.Data.ItemAmount subitemCSharpSucks = (global::DriftwoodIsland.Data.ItemAmount)obj;
+                            global::DriftwoodIsland.Data.ItemAmount subitem = (global::DriftwoodIsland.Data.ItemAmount)obj;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            global::DriftwoodIsland.Data.ItemAmount subitemCSharpSucks0 = Read(subitemCSharpSucks, reader);
+                            global::DriftwoodIsland.Data.ItemAmount result = Read(subitem, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            obj = subitemCSharpSucks0;
+                            obj = result;
                             break;
                         }
                     case 553:
@@ -362,11 +353,11 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(mergeTarget, reader);
                                 obj = (global::DriftwoodIsland.Data.Amount)global::ProtoBuf.ProtoReader.Merge(reader, obj, mergeTarget);
                             }
-                            global::DriftwoodIsland.Data.Skill subitemCSharpSucks = (global::DriftwoodIsland.Data.Skill)obj;
+                            global::DriftwoodIsland.Data.Skill subitem = (global::DriftwoodIsland.Data.Skill)obj;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            global::DriftwoodIsland.Data.Skill subitemCSharpSucks0 = Read(subitemCSharpSucks, reader);
+                            global::DriftwoodIsland.Data.Skill result = Read(subitem, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            obj = subitemCSharpSucks0;
+                            obj = result;
                             break;
                         }
                     default:
@@ -395,13 +386,13 @@
         {
             if ((object)obj.GetType() != typeof(global::DriftwoodIsland.Data.Assignment))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Assignment), obj.GetType());
-            global::DriftwoodIsland.Data.AssignmentState enumCSharpSucks = obj.State;
+            global::DriftwoodIsland.Data.AssignmentState state = obj.State;
             // Pending is not written. An absent field 1 on read leaves State as the new object set
             // it.
-            if (enumCSharpSucks != global::DriftwoodIsland.Data.AssignmentState.Pending)
+            if (state != global::DriftwoodIsland.Data.AssignmentState.Pending)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-                switch (enumCSharpSucks)
+                switch (state)
                 {
                     case global::DriftwoodIsland.Data.AssignmentState.Pending:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)global::DriftwoodIsland.Data.AssignmentState.Pending, writer);
@@ -413,47 +404,47 @@
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)global::DriftwoodIsland.Data.AssignmentState.Complete, writer);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, enumCSharpSucks);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, state);
                         break;
                 }
             }
-            System.DateTime dateTimeCSharpSucks = obj.Start;
+            System.DateTime start = obj.Start;
             // Start and End are always written, even when they hold default(DateTime).
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.BclHelpers.WriteDateTime(dateTimeCSharpSucks, writer);
-            System.DateTime dateTimeCSharpSucks0 = obj.End;
+            global::ProtoBuf.BclHelpers.WriteDateTime(start, writer);
+            System.DateTime end = obj.End;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.BclHelpers.WriteDateTime(dateTimeCSharpSucks0, writer);
-            global::DriftwoodIsland.Data.Location locationCSharpSucks = obj.Location;
+            global::ProtoBuf.BclHelpers.WriteDateTime(end, writer);
+            global::DriftwoodIsland.Data.Location location = obj.Location;
             // A null Location writes nothing, and on read the property is then left as the new
             // object set it.
-            if ((object)locationCSharpSucks != null)
+            if ((object)location != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
                 // Key -1 with DynamicType stores the runtime type along with the object. This lets
                 // a class derived from Location load back as that class.
-                global::ProtoBuf.BclHelpers.WriteNetObject(locationCSharpSucks, writer, -1, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.DynamicType | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+                global::ProtoBuf.BclHelpers.WriteNetObject(location, writer, -1, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.DynamicType | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
             }
             // A null list and an empty list both write nothing. Neither can be told apart on read.
             if (null != (object)obj.People)
             {
-                global::System.Collections.Generic.List<global::DriftwoodIsland.Data.Person> listCSharpSucks = obj.People;
-                foreach (global::DriftwoodIsland.Data.Person entryInListCSharpSucks in listCSharpSucks)
+                global::System.Collections.Generic.List<global::DriftwoodIsland.Data.Person> people = obj.People;
+                foreach (global::DriftwoodIsland.Data.Person person in people)
                 {
                     // Each person is written as its own field 11 group, in list order. Key 50 with
                     // AsReference means repeated people are stored once and the later entries
                     // refer back to the first.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.StartGroup, writer);
-                    global::ProtoBuf.BclHelpers.WriteNetObject(entryInListCSharpSucks, writer, 50, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+                    global::ProtoBuf.BclHelpers.WriteNetObject(person, writer, 50, global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
                 }
             }
-            global::DriftwoodIsland.Data.AssignmentType enumCSharpSucks0 = obj.Type;
+            global::DriftwoodIsland.Data.AssignmentType type = obj.Type;
             // Unknown is not written. An absent field 20 on read leaves Type as the new object set
             // it.
-            if (enumCSharpSucks0 != global::DriftwoodIsland.Data.AssignmentType.Unknown)
+            if (type != global::DriftwoodIsland.Data.AssignmentType.Unknown)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
-                switch (enumCSharpSucks0)
+                switch (type)
                 {
                     case global::DriftwoodIsland.Data.AssignmentType.Unknown:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)global::DriftwoodIsland.Data.AssignmentType.Unknown, writer);
@@ -462,16 +453,16 @@
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)global::DriftwoodIsland.Data.AssignmentType.Common, writer);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, enumCSharpSucks0);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, type);
                         break;
                 }
             }
-            double doubleCSharpSucks = obj.Progress;
+            double progress = obj.Progress;
             // Progress is written only when it is not 0.0, as an 8-byte double.
-            if (doubleCSharpSucks != 0.0)
+            if (progress != 0.0)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Fixed64, writer);
-                global::ProtoBuf.ProtoWriter.WriteDouble(doubleCSharpSucks, writer);
+                global::ProtoBuf.ProtoWriter.WriteDouble(progress, writer);
             }
         }
         /// <summary>
@@ -479,11 +470,11 @@
         /// </summary>
         private static global::DriftwoodIsland.Data.Assignment Read(global::DriftwoodIsland.Data.Assignment obj, global::ProtoBuf.ProtoReader reader)
         {
-            global::DriftwoodIsland.Data.AssignmentState fieldValueCSharpSucks = default(global::DriftwoodIsland.Data.AssignmentState);
-            global::DriftwoodIsland.Data.AssignmentType fieldValueCSharpSucks0 = default(global::DriftwoodIsland.Data.AssignmentType);
-            int fieldNumberCSharpSucks;
-            while ((fieldNumberCSharpSucks = reader.ReadFieldHeader()) > 0)
-                switch (fieldNumberCSharpSucks)
+            global::DriftwoodIsland.Data.AssignmentState state = default(global::DriftwoodIsland.Data.AssignmentState);
+            global::DriftwoodIsland.Data.AssignmentType type = default(global::DriftwoodIsland.Data.AssignmentType);
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     case 1:
                         if ((object)obj == null)
@@ -497,19 +488,19 @@
                         switch (tag)
                         {
                             case (int)global::DriftwoodIsland.Data.AssignmentState.Pending:
-                                fieldValueCSharpSucks = global::DriftwoodIsland.Data.AssignmentState.Pending;
+                                state = global::DriftwoodIsland.Data.AssignmentState.Pending;
                                 break;
                             case (int)global::DriftwoodIsland.Data.AssignmentState.Active:
-                                fieldValueCSharpSucks = global::DriftwoodIsland.Data.AssignmentState.Active;
+                                state = global::DriftwoodIsland.Data.AssignmentState.Active;
                                 break;
                             case (int)global::DriftwoodIsland.Data.AssignmentState.Complete:
-                                fieldValueCSharpSucks = global::DriftwoodIsland.Data.AssignmentState.Complete;
+                                state = global::DriftwoodIsland.Data.AssignmentState.Complete;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::DriftwoodIsland.Data.AssignmentState), tag);
                                 break;
                         }
-                        obj.State = fieldValueCSharpSucks;
+                        obj.State = state;
                         break;
                     case 2:
                         if ((object)obj == null)
@@ -573,10 +564,10 @@
                         switch (tag0)
                         {
                             case (int)global::DriftwoodIsland.Data.AssignmentType.Unknown:
-                                fieldValueCSharpSucks0 = global::DriftwoodIsland.Data.AssignmentType.Unknown;
+                                type = global::DriftwoodIsland.Data.AssignmentType.Unknown;
                                 break;
                             case (int)global::DriftwoodIsland.Data.AssignmentType.Common:
-                                fieldValueCSharpSucks0 = global::DriftwoodIsland.Data.AssignmentType.Common;
+                                type = global::DriftwoodIsland.Data.AssignmentType.Common;
                                 break;
                             default:
                                 // A stored number other than Unknown or Common makes the read
@@ -584,7 +575,7 @@
                                 reader.ThrowEnumException(typeof(global::DriftwoodIsland.Data.AssignmentType), tag0);
                                 break;
                         }
-                        obj.Type = fieldValueCSharpSucks0;
+                        obj.Type = type;
                         break;
                     case 30:
                         if ((object)obj == null)
@@ -592,8 +583,7 @@
                             obj = new global::DriftwoodIsland.Data.Assignment();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        double doubleCSharpSucks = reader.ReadDouble();
-                        obj.Progress = doubleCSharpSucks;
+                        obj.Progress = reader.ReadDouble();
                         break;
                     default:
                         if ((object)obj == null)
@@ -616,17 +606,17 @@
             // Writes a Lock. A false State and a zero Count are left out.
             if ((object)obj.GetType() != typeof(global::DriftwoodIsland.Data.Lock))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Lock), obj.GetType());
-            bool boolCSharpSucks = obj.State;
-            if (boolCSharpSucks)
+            bool state = obj.State;
+            if (state)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(boolCSharpSucks, writer);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(state, writer);
             }
-            float floatCSharpSucks = obj.Count;
-            if (floatCSharpSucks != 0F)
+            float count = obj.Count;
+            if (count != 0F)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, writer);
-                global::ProtoBuf.ProtoWriter.WriteSingle(floatCSharpSucks, writer);
+                global::ProtoBuf.ProtoWriter.WriteSingle(count, writer);
             }
         }
         /// <summary>
@@ -635,9 +625,9 @@
         /// </summary>
         private static global::DriftwoodIsland.Data.Lock Read(global::DriftwoodIsland.Data.Lock obj, global::ProtoBuf.ProtoReader reader)
         {
-            int fieldNumberCSharpSucks;
-            while ((fieldNumberCSharpSucks = reader.ReadFieldHeader()) > 0)
-                switch (fieldNumberCSharpSucks)
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     case 1:
                         if ((object)obj == null)
@@ -647,8 +637,7 @@
                             obj = (global::DriftwoodIsland.Data.Lock)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::DriftwoodIsland.Data.Lock));
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        bool boolCSharpSucks = reader.ReadBoolean();
-                        obj.State = boolCSharpSucks;
+                        obj.State = reader.ReadBoolean();
                         break;
                     case 2:
                         if ((object)obj == null)
@@ -656,8 +645,7 @@
                             obj = (global::DriftwoodIsland.Data.Lock)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::DriftwoodIsland.Data.Lock));
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        float floatCSharpSucks = reader.ReadSingle();
-                        obj.Count = floatCSharpSucks;
+                        obj.Count = reader.ReadSingle();
                         break;
                     default:
                         if ((object)obj == null)
@@ -688,8 +676,8 @@
         /// </summary>
         private static global::DriftwoodIsland.Data.HealthModifier Read(global::DriftwoodIsland.Data.HealthModifier obj, global::ProtoBuf.ProtoReader reader)
         {
-            int fieldNumberCSharpSucks;
-            while ((fieldNumberCSharpSucks = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
                 if ((object)obj == null)
                 {
