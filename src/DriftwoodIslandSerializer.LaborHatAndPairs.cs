@@ -92,9 +92,9 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					DriftwoodIsland.Data.Labor labor2 = new DriftwoodIsland.Data.Labor();
-					ProtoBuf.ProtoReader.NoteObject(labor2, reader);
-					obj = labor2;
+					DriftwoodIsland.Data.Labor labor = new DriftwoodIsland.Data.Labor();
+					ProtoBuf.ProtoReader.NoteObject(labor, reader);
+					obj = labor;
 				}
 				int level = reader.ReadInt32();
 				obj.Level = level;
@@ -104,9 +104,9 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					DriftwoodIsland.Data.Labor labor3 = new DriftwoodIsland.Data.Labor();
-					ProtoBuf.ProtoReader.NoteObject(labor3, reader);
-					obj = labor3;
+					DriftwoodIsland.Data.Labor labor = new DriftwoodIsland.Data.Labor();
+					ProtoBuf.ProtoReader.NoteObject(labor, reader);
+					obj = labor;
 				}
 				int slots = reader.ReadInt32();
 				obj.Slots = slots;
@@ -116,9 +116,9 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					DriftwoodIsland.Data.Labor labor4 = new DriftwoodIsland.Data.Labor();
-					ProtoBuf.ProtoReader.NoteObject(labor4, reader);
-					obj = labor4;
+					DriftwoodIsland.Data.Labor labor = new DriftwoodIsland.Data.Labor();
+					ProtoBuf.ProtoReader.NoteObject(labor, reader);
+					obj = labor;
 				}
 				float baseFactor = reader.ReadSingle();
 				obj.BaseFactor = baseFactor;
@@ -128,9 +128,9 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					DriftwoodIsland.Data.Labor labor5 = new DriftwoodIsland.Data.Labor();
-					ProtoBuf.ProtoReader.NoteObject(labor5, reader);
-					obj = labor5;
+					DriftwoodIsland.Data.Labor labor = new DriftwoodIsland.Data.Labor();
+					ProtoBuf.ProtoReader.NoteObject(labor, reader);
+					obj = labor;
 				}
 				float skillFactor = reader.ReadSingle();
 				obj.SkillFactor = skillFactor;
@@ -140,9 +140,9 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					DriftwoodIsland.Data.Labor labor6 = new DriftwoodIsland.Data.Labor();
-					ProtoBuf.ProtoReader.NoteObject(labor6, reader);
-					obj = labor6;
+					DriftwoodIsland.Data.Labor labor = new DriftwoodIsland.Data.Labor();
+					ProtoBuf.ProtoReader.NoteObject(labor, reader);
+					obj = labor;
 				}
 				bool unlimited = reader.ReadBoolean();
 				obj.Unlimited = unlimited;
@@ -152,9 +152,9 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					DriftwoodIsland.Data.Labor labor7 = new DriftwoodIsland.Data.Labor();
-					ProtoBuf.ProtoReader.NoteObject(labor7, reader);
-					obj = labor7;
+					DriftwoodIsland.Data.Labor labor = new DriftwoodIsland.Data.Labor();
+					ProtoBuf.ProtoReader.NoteObject(labor, reader);
+					obj = labor;
 				}
 				int limit = reader.ReadInt32();
 				obj.Limit = limit;
@@ -165,9 +165,9 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 			default:
 				if (obj == null)
 				{
-					DriftwoodIsland.Data.Labor labor8 = new DriftwoodIsland.Data.Labor();
-					ProtoBuf.ProtoReader.NoteObject(labor8, reader);
-					obj = labor8;
+					DriftwoodIsland.Data.Labor labor = new DriftwoodIsland.Data.Labor();
+					ProtoBuf.ProtoReader.NoteObject(labor, reader);
+					obj = labor;
 				}
 				reader.SkipField();
 				break;
@@ -177,9 +177,9 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 		// than null.
 		if (obj == null)
 		{
-			DriftwoodIsland.Data.Labor labor9 = new DriftwoodIsland.Data.Labor();
-			ProtoBuf.ProtoReader.NoteObject(labor9, reader);
-			obj = labor9;
+			DriftwoodIsland.Data.Labor labor = new DriftwoodIsland.Data.Labor();
+			ProtoBuf.ProtoReader.NoteObject(labor, reader);
+			obj = labor;
 		}
 		return obj;
 	}
@@ -211,9 +211,9 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if (obj == null)
 		{
-			DriftwoodIsland.Data.Part part2 = new DriftwoodIsland.Data.Part();
-			ProtoBuf.ProtoReader.NoteObject(part2, reader);
-			obj = part2;
+			DriftwoodIsland.Data.Part part = new DriftwoodIsland.Data.Part();
+			ProtoBuf.ProtoReader.NoteObject(part, reader);
+			obj = part;
 		}
 		return obj;
 	}
@@ -284,9 +284,9 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 			default:
 				if (obj == null)
 				{
-					DriftwoodIsland.Data.Hat hat2 = new DriftwoodIsland.Data.Hat();
-					ProtoBuf.ProtoReader.NoteObject(hat2, reader);
-					obj = hat2;
+					DriftwoodIsland.Data.Hat hat = new DriftwoodIsland.Data.Hat();
+					ProtoBuf.ProtoReader.NoteObject(hat, reader);
+					obj = hat;
 				}
 				reader.SkipField();
 				break;
@@ -294,9 +294,9 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if (obj == null)
 		{
-			DriftwoodIsland.Data.Hat hat3 = new DriftwoodIsland.Data.Hat();
-			ProtoBuf.ProtoReader.NoteObject(hat3, reader);
-			obj = hat3;
+			DriftwoodIsland.Data.Hat hat = new DriftwoodIsland.Data.Hat();
+			ProtoBuf.ProtoReader.NoteObject(hat, reader);
+			obj = hat;
 		}
 		return obj;
 	}
@@ -328,9 +328,9 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if (obj == null)
 		{
-			DriftwoodIsland.Data.DurationModifier durationModifier2 = new DriftwoodIsland.Data.DurationModifier();
-			ProtoBuf.ProtoReader.NoteObject(durationModifier2, reader);
-			obj = durationModifier2;
+			DriftwoodIsland.Data.DurationModifier durationModifier = new DriftwoodIsland.Data.DurationModifier();
+			ProtoBuf.ProtoReader.NoteObject(durationModifier, reader);
+			obj = durationModifier;
 		}
 		return obj;
 	}

@@ -43,9 +43,9 @@ using DriftwoodIsland.Data;
                 {
                     if (obj == null)
                     {
-                        World world2 = new World();
-                        ProtoReader.NoteObject(world2, reader);
-                        obj = world2;
+                        World world = new World();
+                        ProtoReader.NoteObject(world, reader);
+                        obj = world;
                     }
                     obj.UseBottle = reader.ReadBoolean();
                     continue;
@@ -57,9 +57,9 @@ using DriftwoodIsland.Data;
                 {
                     if (obj == null)
                     {
-                        World world3 = new World();
-                        ProtoReader.NoteObject(world3, reader);
-                        obj = world3;
+                        World world = new World();
+                        ProtoReader.NoteObject(world, reader);
+                        obj = world;
                     }
                     obj.UseSteamEngine = reader.ReadBoolean();
                     continue;
@@ -71,9 +71,9 @@ using DriftwoodIsland.Data;
                 {
                     if (obj == null)
                     {
-                        World world4 = new World();
-                        ProtoReader.NoteObject(world4, reader);
-                        obj = world4;
+                        World world = new World();
+                        ProtoReader.NoteObject(world, reader);
+                        obj = world;
                     }
                     obj.UsePearls = reader.ReadBoolean();
                     continue;
@@ -85,9 +85,9 @@ using DriftwoodIsland.Data;
                 {
                     if (obj == null)
                     {
-                        World world5 = new World();
-                        ProtoReader.NoteObject(world5, reader);
-                        obj = world5;
+                        World world = new World();
+                        ProtoReader.NoteObject(world, reader);
+                        obj = world;
                     }
                     obj.UseHeal = reader.ReadBoolean();
                     continue;
@@ -99,9 +99,9 @@ using DriftwoodIsland.Data;
                 {
                     if (obj == null)
                     {
-                        World world6 = new World();
-                        ProtoReader.NoteObject(world6, reader);
-                        obj = world6;
+                        World world = new World();
+                        ProtoReader.NoteObject(world, reader);
+                        obj = world;
                     }
                     obj.PearlLevel = reader.ReadInt32();
                     continue;
@@ -113,9 +113,9 @@ using DriftwoodIsland.Data;
                 {
                     if (obj == null)
                     {
-                        World world7 = new World();
-                        ProtoReader.NoteObject(world7, reader);
-                        obj = world7;
+                        World world = new World();
+                        ProtoReader.NoteObject(world, reader);
+                        obj = world;
                     }
                     obj.UsePackage = reader.ReadBoolean();
                     continue;
@@ -127,9 +127,9 @@ using DriftwoodIsland.Data;
                 {
                     if (obj == null)
                     {
-                        World world8 = new World();
-                        ProtoReader.NoteObject(world8, reader);
-                        obj = world8;
+                        World world = new World();
+                        ProtoReader.NoteObject(world, reader);
+                        obj = world;
                     }
                     obj.UseNewBuyerPack = reader.ReadBoolean();
                     continue;
@@ -141,9 +141,9 @@ using DriftwoodIsland.Data;
                 {
                     if (obj == null)
                     {
-                        World world9 = new World();
-                        ProtoReader.NoteObject(world9, reader);
-                        obj = world9;
+                        World world = new World();
+                        ProtoReader.NoteObject(world, reader);
+                        obj = world;
                     }
                     obj.UseGarden = reader.ReadBoolean();
                     continue;
@@ -155,9 +155,9 @@ using DriftwoodIsland.Data;
                 {
                     if (obj == null)
                     {
-                        World world10 = new World();
-                        ProtoReader.NoteObject(world10, reader);
-                        obj = world10;
+                        World world = new World();
+                        ProtoReader.NoteObject(world, reader);
+                        obj = world;
                     }
                     obj.UseEssence = reader.ReadBoolean();
                     continue;
@@ -170,9 +170,9 @@ using DriftwoodIsland.Data;
                 {
                     if (obj == null)
                     {
-                        World world11 = new World();
-                        ProtoReader.NoteObject(world11, reader);
-                        obj = world11;
+                        World world = new World();
+                        ProtoReader.NoteObject(world, reader);
+                        obj = world;
                     }
                     // Nested objects are read with AsReference, so a repeated instance in the
                     // stream resolves to the same object; the current value is passed in so
@@ -193,9 +193,9 @@ using DriftwoodIsland.Data;
                 {
                     if (obj == null)
                     {
-                        World world12 = new World();
-                        ProtoReader.NoteObject(world12, reader);
-                        obj = world12;
+                        World world = new World();
+                        ProtoReader.NoteObject(world, reader);
+                        obj = world;
                     }
                     subItem = (TimedEffect) BclHelpers.ReadNetObject(obj.BottleEffect, reader, 57, typeof(TimedEffect), BclHelpers.NetObjectOptions.AsReference);
                     if (subItem != null)
@@ -211,9 +211,9 @@ using DriftwoodIsland.Data;
                 {
                     if (obj == null)
                     {
-                        World world13 = new World();
-                        ProtoReader.NoteObject(world13, reader);
-                        obj = world13;
+                        World world = new World();
+                        ProtoReader.NoteObject(world, reader);
+                        obj = world;
                     }
                     // Recovery effect, labor tracking, map and camp follow the same merge rule as
                     // the timed effects: a null read keeps the current value.
@@ -231,9 +231,9 @@ using DriftwoodIsland.Data;
                 {
                     if (obj == null)
                     {
-                        World world14 = new World();
-                        ProtoReader.NoteObject(world14, reader);
-                        obj = world14;
+                        World world = new World();
+                        ProtoReader.NoteObject(world, reader);
+                        obj = world;
                     }
                     LaborTracking laborTracking = (LaborTracking) BclHelpers.ReadNetObject(obj.LaborTracking, reader, 58, typeof(LaborTracking), BclHelpers.NetObjectOptions.AsReference);
                     if (laborTracking != null)
@@ -249,9 +249,9 @@ using DriftwoodIsland.Data;
                 {
                     if (obj == null)
                     {
-                        World world15 = new World();
-                        ProtoReader.NoteObject(world15, reader);
-                        obj = world15;
+                        World world = new World();
+                        ProtoReader.NoteObject(world, reader);
+                        obj = world;
                     }
                     Map map = (Map) BclHelpers.ReadNetObject(obj.Map, reader, 50, typeof(Map), BclHelpers.NetObjectOptions.AsReference);
                     if (map != null)
@@ -267,9 +267,9 @@ using DriftwoodIsland.Data;
                 {
                     if (obj == null)
                     {
-                        World world16 = new World();
-                        ProtoReader.NoteObject(world16, reader);
-                        obj = world16;
+                        World world = new World();
+                        ProtoReader.NoteObject(world, reader);
+                        obj = world;
                     }
                     // Camp has no key of its own: 50 is the key of the whole Base family, and
                     // Read(Base) finds the Camp nested at field 406.
@@ -287,9 +287,9 @@ using DriftwoodIsland.Data;
                 {
                     if (obj == null)
                     {
-                        World world17 = new World();
-                        ProtoReader.NoteObject(world17, reader);
-                        obj = world17;
+                        World world = new World();
+                        ProtoReader.NoteObject(world, reader);
+                        obj = world;
                     }
                     // TimeSpan and DateTime use the protobuf-net BCL encodings, so these fields
                     // must stay readable by BclHelpers on both sides.
@@ -303,9 +303,9 @@ using DriftwoodIsland.Data;
                 {
                     if (obj == null)
                     {
-                        World world18 = new World();
-                        ProtoReader.NoteObject(world18, reader);
-                        obj = world18;
+                        World world = new World();
+                        ProtoReader.NoteObject(world, reader);
+                        obj = world;
                     }
                     obj.GameStart = BclHelpers.ReadDateTime(reader);
                     continue;
@@ -317,9 +317,9 @@ using DriftwoodIsland.Data;
                 {
                     if (obj == null)
                     {
-                        World world19 = new World();
-                        ProtoReader.NoteObject(world19, reader);
-                        obj = world19;
+                        World world = new World();
+                        ProtoReader.NoteObject(world, reader);
+                        obj = world;
                     }
                     obj.HasKongregateReward = reader.ReadBoolean();
                     continue;
@@ -328,9 +328,9 @@ using DriftwoodIsland.Data;
             // keeping the object identity consistent with the known-field paths.
             if (obj == null)
             {
-                World world20 = new World();
-                ProtoReader.NoteObject(world20, reader);
-                obj = world20;
+                World world = new World();
+                ProtoReader.NoteObject(world, reader);
+                obj = world;
             }
             reader.SkipField();
         }
@@ -338,9 +338,9 @@ using DriftwoodIsland.Data;
         // null.
         if (obj == null)
         {
-            World world21 = new World();
-            ProtoReader.NoteObject(world21, reader);
-            obj = world21;
+            World world = new World();
+            ProtoReader.NoteObject(world, reader);
+            obj = world;
         }
         return obj;
         }
