@@ -14,13 +14,13 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
       {
             // All seven casts run up front. Only the one that matches the branch taken below is
             // used; the others stay null.
-            EnergyModifier SubObj = obj as EnergyModifier;
-            HealthModifier SubObj2 = obj as HealthModifier;
-            SkillModifier SubObj3 = obj as SkillModifier;
-            CostModifier SubObj4 = obj as CostModifier;
-            ItemModifier SubObj5 = obj as ItemModifier;
-            ItemAmountModifier SubObj6 = obj as ItemAmountModifier;
-            DurationModifier SubObj7 = obj as DurationModifier;
+            EnergyModifier energyModifier = obj as EnergyModifier;
+            HealthModifier healthModifier = obj as HealthModifier;
+            SkillModifier skillModifier = obj as SkillModifier;
+            CostModifier costModifier = obj as CostModifier;
+            ItemModifier itemModifier = obj as ItemModifier;
+            ItemAmountModifier itemAmountModifier = obj as ItemAmountModifier;
+            DurationModifier durationModifier = obj as DurationModifier;
             // The first matching `is` wins. A type that derives from another listed subtype must
             // be checked before that subtype, or it is written under the wrong field and fails the
             // exact-type check in the nested Write.
@@ -30,49 +30,49 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                   // makes existing saved data load as a different type.
                   ProtoWriter.WriteFieldHeader(500, WireType.String, writer);
                   SubItemToken token = ProtoWriter.StartSubItem(null, writer);
-                  Write(SubObj, writer);
+                  Write(energyModifier, writer);
                   ProtoWriter.EndSubItem(token, writer);
             }
             else if (obj is HealthModifier)
             {
                   ProtoWriter.WriteFieldHeader(501, WireType.String, writer);
                   SubItemToken token = ProtoWriter.StartSubItem(null, writer);
-                  Write(SubObj2, writer);
+                  Write(healthModifier, writer);
                   ProtoWriter.EndSubItem(token, writer);
             }
             else if (obj is SkillModifier)
             {
                   ProtoWriter.WriteFieldHeader(502, WireType.String, writer);
                   SubItemToken token = ProtoWriter.StartSubItem(null, writer);
-                  Write(SubObj3, writer);
+                  Write(skillModifier, writer);
                   ProtoWriter.EndSubItem(token, writer);
             }
             else if (obj is CostModifier)
             {
                   ProtoWriter.WriteFieldHeader(503, WireType.String, writer);
                   SubItemToken token = ProtoWriter.StartSubItem(null, writer);
-                  Write(SubObj4, writer);
+                  Write(costModifier, writer);
                   ProtoWriter.EndSubItem(token, writer);
             }
             else if (obj is ItemModifier)
             {
                   ProtoWriter.WriteFieldHeader(504, WireType.String, writer);
                   SubItemToken token = ProtoWriter.StartSubItem(null, writer);
-                  Write(SubObj5, writer);
+                  Write(itemModifier, writer);
                   ProtoWriter.EndSubItem(token, writer);
             }
             else if (obj is ItemAmountModifier)
             {
                   ProtoWriter.WriteFieldHeader(505, WireType.String, writer);
                   SubItemToken token = ProtoWriter.StartSubItem(null, writer);
-                  Write(SubObj6, writer);
+                  Write(itemAmountModifier, writer);
                   ProtoWriter.EndSubItem(token, writer);
             }
             else if (obj is DurationModifier)
             {
                   ProtoWriter.WriteFieldHeader(506, WireType.String, writer);
                   SubItemToken token = ProtoWriter.StartSubItem(null, writer);
-                  Write(SubObj7, writer);
+                  Write(durationModifier, writer);
                   ProtoWriter.EndSubItem(token, writer);
             }
             else if (obj.GetType() != typeof (Modifier))
@@ -85,55 +85,55 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 
             // A zero float is never written. On read the property keeps whatever a new instance
             // holds, so a zero round-trips only if the type's default is also zero.
-            float val = obj.Min;
-            if (val != 0)
+            float min = obj.Min;
+            if (min != 0)
             {
                   ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
-                  ProtoWriter.WriteSingle(val, writer);
+                  ProtoWriter.WriteSingle(min, writer);
             }
 
-            float val2 = obj.Max;
-            if (val2 != 0)
+            float max = obj.Max;
+            if (max != 0)
             {
                   ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
-                  ProtoWriter.WriteSingle(val2, writer);
+                  ProtoWriter.WriteSingle(max, writer);
             }
 
-            float val3 = obj.Current;
-            if (val3 != 0)
+            float current = obj.Current;
+            if (current != 0)
             {
                   ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
-                  ProtoWriter.WriteSingle(val3, writer);
+                  ProtoWriter.WriteSingle(current, writer);
             }
 
-            float val4 = obj.PercentCurrent;
-            if (val4 != 0)
+            float percentCurrent = obj.PercentCurrent;
+            if (percentCurrent != 0)
             {
                   ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, writer);
-                  ProtoWriter.WriteSingle(val4, writer);
+                  ProtoWriter.WriteSingle(percentCurrent, writer);
             }
 
-            float val5 = obj.PercentMax;
-            if (val5 != 0)
+            float percentMax = obj.PercentMax;
+            if (percentMax != 0)
             {
                   ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, writer);
-                  ProtoWriter.WriteSingle(val5, writer);
+                  ProtoWriter.WriteSingle(percentMax, writer);
             }
 
             // A null string is skipped entirely. An empty string is still written and comes back
             // as an empty string.
-            string TargetMax = obj.TargetMax;
-            if (TargetMax != null)
+            string targetMax = obj.TargetMax;
+            if (targetMax != null)
             {
                   ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-                  ProtoWriter.WriteString(TargetMax, writer);
+                  ProtoWriter.WriteString(targetMax, writer);
             }
 
-            string TargetCurrent = obj.TargetCurrent;
-            if (TargetCurrent != null)
+            string targetCurrent = obj.TargetCurrent;
+            if (targetCurrent != null)
             {
                   ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-                  ProtoWriter.WriteString(TargetCurrent, writer);
+                  ProtoWriter.WriteString(targetCurrent, writer);
             }
 
       }
@@ -227,10 +227,10 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                                           obj = val;
 
                                     }
-                                    string val11 = reader.ReadString();
-                                    if (val11 != null)
+                                    string targetMax = reader.ReadString();
+                                    if (targetMax != null)
                                     {
-                                          obj.TargetMax = val11;
+                                          obj.TargetMax = targetMax;
                                     }
                               }
                               break;
@@ -243,10 +243,10 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                                           obj = val;
 
                                     }
-                                    string val12 = reader.ReadString();
-                                    if (val12 != null)
+                                    string targetCurrent = reader.ReadString();
+                                    if (targetCurrent != null)
                                     {
-                                          obj.TargetCurrent = val12;
+                                          obj.TargetCurrent = targetCurrent;
                                     }
                               }
                               break;
@@ -264,11 +264,11 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 
                                     // When obj is still null, this casts null, and the nested Read
                                     // creates and registers the subtype instance itself.
-                                    EnergyModifier tmpObj = (EnergyModifier)obj;
+                                    EnergyModifier subitem = (EnergyModifier)obj;
                                     SubItemToken token = ProtoReader.StartSubItem(reader);
                                     // The result must be assigned back because the nested Read may
                                     // have created the object.
-                                    obj = Read(tmpObj, reader);
+                                    obj = Read(subitem, reader);
                                     ProtoReader.EndSubItem(token, reader);
 
                               }
@@ -282,9 +282,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                                           obj = (Modifier)ProtoReader.Merge(reader, obj, val);
                                     }
 
-                                    HealthModifier tmpObj = (HealthModifier)obj;
+                                    HealthModifier subitem = (HealthModifier)obj;
                                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                                    obj = Read(tmpObj, reader);
+                                    obj = Read(subitem, reader);
                                     ProtoReader.EndSubItem(token, reader);
 
                               }
@@ -298,9 +298,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                                           obj = (Modifier)ProtoReader.Merge(reader, obj, val);
                                     }
 
-                                    SkillModifier tmpObj = (SkillModifier)obj;
+                                    SkillModifier subitem = (SkillModifier)obj;
                                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                                    obj = Read(tmpObj, reader);
+                                    obj = Read(subitem, reader);
                                     ProtoReader.EndSubItem(token, reader);
 
                               }
@@ -314,9 +314,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                                           obj = (Modifier)ProtoReader.Merge(reader, obj, val);
                                     }
 
-                                    CostModifier tmpObj = (CostModifier)obj;
+                                    CostModifier subitem = (CostModifier)obj;
                                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                                    obj = Read(tmpObj, reader);
+                                    obj = Read(subitem, reader);
                                     ProtoReader.EndSubItem(token, reader);
 
                               }
@@ -330,9 +330,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                                           obj = (Modifier)ProtoReader.Merge(reader, obj, val);
                                     }
 
-                                    ItemModifier tmpObj = (ItemModifier)obj;
+                                    ItemModifier subitem = (ItemModifier)obj;
                                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                                    obj = Read(tmpObj, reader);
+                                    obj = Read(subitem, reader);
                                     ProtoReader.EndSubItem(token, reader);
 
                               }
@@ -346,9 +346,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                                           obj = (Modifier)ProtoReader.Merge(reader, obj, val);
                                     }
 
-                                    ItemAmountModifier tmpObj = (ItemAmountModifier)obj;
+                                    ItemAmountModifier subitem = (ItemAmountModifier)obj;
                                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                                    obj = Read(tmpObj, reader);
+                                    obj = Read(subitem, reader);
                                     ProtoReader.EndSubItem(token, reader);
 
                               }
@@ -362,9 +362,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                                           obj = (Modifier)ProtoReader.Merge(reader, obj, val);
                                     }
 
-                                    DurationModifier tmpObj = (DurationModifier)obj;
+                                    DurationModifier subitem = (DurationModifier)obj;
                                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                                    obj = Read(tmpObj, reader);
+                                    obj = Read(subitem, reader);
                                     ProtoReader.EndSubItem(token, reader);
 
                               }
@@ -411,16 +411,16 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 
             }
 
-            SkillType Type = obj.Type;
+            SkillType type = obj.Type;
             // Forage is never written. When the field is absent, Read(SkillModifier) leaves Type
             // as the new instance holds it.
-            if (Type != SkillType.Forage)
+            if (type != SkillType.Forage)
             {
                   ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                   // The numbers written here are fixed by this switch, not by the enum's declared
                   // values. Reordering the enum members leaves stored data readable, but changing
                   // a number here does not.
-                  switch (Type )
+                  switch (type)
                   {
                         case SkillType.Forage:
                               {
@@ -462,7 +462,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                               // A SkillType value without a case, such as a newly added member or
                               // a cast integer, stops the write instead of storing an unreadable
                               // number.
-                              ProtoWriter.ThrowEnumException(writer, Type);
+                              ProtoWriter.ThrowEnumException(writer, type);
                               break;
                   }
 
@@ -473,7 +473,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
       {
             // Type is assigned to obj only when field 1 is present. A missing field never
             // overwrites the instance's own value.
-            SkillType Type = default (SkillType);
+            SkillType type = default (SkillType);
 
             int field;
             while ((field = reader.ReadFieldHeader()) > 0)
@@ -491,35 +491,35 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                                     }
                                     // Wire numbers 0–5 map back through the same table used in
                                     // Write(SkillModifier). Both switches must change together.
-                                    int val2 = reader.ReadInt32();
-                                    switch (val2)
+                                    int tag = reader.ReadInt32();
+                                    switch (tag)
                                     {
                                           case 0:
-                                                Type = SkillType.Forage;
+                                                type = SkillType.Forage;
                                                 break;
                                           case 1:
-                                                Type = SkillType.Hack;
+                                                type = SkillType.Hack;
                                                 break;
                                           case 2:
-                                                Type = SkillType.Heal;
+                                                type = SkillType.Heal;
                                                 break;
                                           case 3:
-                                                Type = SkillType.Build;
+                                                type = SkillType.Build;
                                                 break;
                                           case 4:
-                                                Type = SkillType.Guard;
+                                                type = SkillType.Guard;
                                                 break;
                                           case 5:
-                                                Type = SkillType.Explore;
+                                                type = SkillType.Explore;
                                                 break;
                                           default:
                                                 // Numbers outside 0–5 throw instead of producing an
                                                 // undefined enum value.
-                                                reader.ThrowEnumException(typeof(SkillType), val2);
+                                                reader.ThrowEnumException(typeof(SkillType), tag);
                                                 break;
                                     }
 
-                                    obj.Type = Type;
+                                    obj.Type = type;
 
                               }
                               break;
@@ -602,15 +602,15 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 
             }
 
-            Item SubObj29 = obj.Item;
-            if (SubObj29 != null)
+            Item item = obj.Item;
+            if (item != null)
             {
                   ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
                   // AsReference writes a shared Item in full at its first occurrence and as a
                   // reference afterwards, so one Item used in several places loads back as one
                   // object. DynamicType stores the concrete type, which is why no fixed key is
                   // given (-1).
-                  BclHelpers.WriteNetObject(SubObj29, writer, -1, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.DynamicType | BclHelpers.NetObjectOptions.UseConstructor);
+                  BclHelpers.WriteNetObject(item, writer, -1, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.DynamicType | BclHelpers.NetObjectOptions.UseConstructor);
             }
 
       }
@@ -633,10 +633,10 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 
                                     // The current obj.Item is passed in so the read can fill that
                                     // instance. A null result leaves the existing value unchanged.
-                                    Item obj31 = (Item)BclHelpers.ReadNetObject(obj.Item, reader, -1, null, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.DynamicType | BclHelpers.NetObjectOptions.UseConstructor);
-                                    if (obj31 != null)
+                                    Item item = (Item)BclHelpers.ReadNetObject(obj.Item, reader, -1, null, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.DynamicType | BclHelpers.NetObjectOptions.UseConstructor);
+                                    if (item != null)
                                     {
-                                          obj.Item = obj31;
+                                          obj.Item = item;
                                     }
                               }
                               break;
@@ -792,11 +792,11 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 
             }
 
-            Item SubObj38 = obj.Item;
-            if (SubObj38 != null)
+            Item item = obj.Item;
+            if (item != null)
             {
                   ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                  BclHelpers.WriteNetObject(SubObj38, writer, -1, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.DynamicType | BclHelpers.NetObjectOptions.UseConstructor);
+                  BclHelpers.WriteNetObject(item, writer, -1, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.DynamicType | BclHelpers.NetObjectOptions.UseConstructor);
             }
 
             // A zero Chance is not written. When loaded, Chance stays at the new instance's
@@ -829,10 +829,10 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                                     // The same options as the write side must be used here. If
                                     // AsReference or DynamicType differ between write and read,
                                     // the stored layout is misread.
-                                    Item obj40 = (Item)BclHelpers.ReadNetObject(obj.Item, reader, -1, null, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.DynamicType | BclHelpers.NetObjectOptions.UseConstructor);
-                                    if (obj40 != null)
+                                    Item item = (Item)BclHelpers.ReadNetObject(obj.Item, reader, -1, null, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.DynamicType | BclHelpers.NetObjectOptions.UseConstructor);
+                                    if (item != null)
                                     {
-                                          obj.Item = obj40;
+                                          obj.Item = item;
                                     }
                               }
                               break;
@@ -885,13 +885,13 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
 
             }
 
-            ItemAmount SubObj49 = obj.ItemAmount;
-            if (SubObj49 != null)
+            ItemAmount itemAmount = obj.ItemAmount;
+            if (itemAmount != null)
             {
                   ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
                   // No DynamicType is set here. The value is always treated as exactly ItemAmount
                   // under key 46, and Read(Forage) must use the same key and options.
-                  BclHelpers.WriteNetObject(SubObj49, writer, 46, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+                  BclHelpers.WriteNetObject(itemAmount, writer, 46, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
             }
 
       }
@@ -915,10 +915,10 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel
                                     // An ItemAmount already loaded elsewhere comes back as the
                                     // same instance. A null result leaves obj.ItemAmount
                                     // unchanged.
-                                    ItemAmount obj51 = (ItemAmount)BclHelpers.ReadNetObject(obj.ItemAmount, reader, 46, typeof(ItemAmount), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
-                                    if (obj51 != null)
+                                    ItemAmount itemAmount = (ItemAmount)BclHelpers.ReadNetObject(obj.ItemAmount, reader, 46, typeof(ItemAmount), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+                                    if (itemAmount != null)
                                     {
-                                          obj.ItemAmount = obj51;
+                                          obj.ItemAmount = itemAmount;
                                     }
                               }
                               break;
