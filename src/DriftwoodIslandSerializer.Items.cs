@@ -18,9 +18,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
                         // Passing the current Amount lets the reader fill an existing object. A
                         // null result keeps whatever Amount already holds. Key 46 must match the
                         // key used when an Amount is written, as in Write(Want).
-                        global::DriftwoodIsland.Data.Amount protoMember1 = (global::DriftwoodIsland.Data.Amount)BclHelpers.ReadNetObject(instance.Amount, reader, 46, typeof(global::DriftwoodIsland.Data.Amount), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
-                        if (protoMember1 != null) {
-                            instance.Amount = protoMember1;
+                        global::DriftwoodIsland.Data.Amount amount = (global::DriftwoodIsland.Data.Amount)BclHelpers.ReadNetObject(instance.Amount, reader, 46, typeof(global::DriftwoodIsland.Data.Amount), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+                        if (amount != null) {
+                            instance.Amount = amount;
                         }
                         continue;
                     }
@@ -30,9 +30,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
                             instance = new global::DriftwoodIsland.Data.Item();
                             ProtoReader.NoteObject(instance, reader);
                         }
-                        global::DriftwoodIsland.Data.Duration protoMember2 = (global::DriftwoodIsland.Data.Duration)BclHelpers.ReadNetObject(instance.Duration, reader, 45, typeof(global::DriftwoodIsland.Data.Duration), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
-                        if (protoMember2 != null) {
-                            instance.Duration = protoMember2;
+                        global::DriftwoodIsland.Data.Duration duration = (global::DriftwoodIsland.Data.Duration)BclHelpers.ReadNetObject(instance.Duration, reader, 45, typeof(global::DriftwoodIsland.Data.Duration), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+                        if (duration != null) {
+                            instance.Duration = duration;
                         }
                         continue;
                     }
@@ -42,9 +42,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
                             instance = new global::DriftwoodIsland.Data.Item();
                             ProtoReader.NoteObject(instance, reader);
                         }
-                        global::DriftwoodIsland.Data.DescriptionInfo protoMember3 = (global::DriftwoodIsland.Data.DescriptionInfo)BclHelpers.ReadNetObject(instance.DescriptionInfo, reader, 42, typeof(global::DriftwoodIsland.Data.DescriptionInfo), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
-                        if (protoMember3 != null) {
-                            instance.DescriptionInfo = protoMember3;
+                        global::DriftwoodIsland.Data.DescriptionInfo descriptionInfo = (global::DriftwoodIsland.Data.DescriptionInfo)BclHelpers.ReadNetObject(instance.DescriptionInfo, reader, 42, typeof(global::DriftwoodIsland.Data.DescriptionInfo), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+                        if (descriptionInfo != null) {
+                            instance.DescriptionInfo = descriptionInfo;
                         }
                         continue;
                     }
@@ -54,9 +54,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
                             instance = new global::DriftwoodIsland.Data.Item();
                             ProtoReader.NoteObject(instance, reader);
                         }
-                        global::DriftwoodIsland.Data.IconInfo protoMember4 = (global::DriftwoodIsland.Data.IconInfo)BclHelpers.ReadNetObject(instance.IconInfo, reader, 43, typeof(global::DriftwoodIsland.Data.IconInfo), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
-                        if (protoMember4 != null) {
-                            instance.IconInfo = protoMember4;
+                        global::DriftwoodIsland.Data.IconInfo iconInfo = (global::DriftwoodIsland.Data.IconInfo)BclHelpers.ReadNetObject(instance.IconInfo, reader, 43, typeof(global::DriftwoodIsland.Data.IconInfo), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+                        if (iconInfo != null) {
+                            instance.IconInfo = iconInfo;
                         }
                         continue;
                     }
@@ -69,81 +69,81 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
                         // which then replaces instance. The Resource is noted for reference
                         // tracking before its own fields are read.
                         if (instance != null && !(instance is global::DriftwoodIsland.Data.Resource)) {
-                            global::DriftwoodIsland.Data.Resource protoSubtype = new global::DriftwoodIsland.Data.Resource();
-                            ProtoReader.NoteObject(protoSubtype, reader);
-                            instance = (global::DriftwoodIsland.Data.Item)ProtoReader.Merge(reader, instance, protoSubtype);
+                            global::DriftwoodIsland.Data.Resource mergeTarget = new global::DriftwoodIsland.Data.Resource();
+                            ProtoReader.NoteObject(mergeTarget, reader);
+                            instance = (global::DriftwoodIsland.Data.Item)ProtoReader.Merge(reader, instance, mergeTarget);
                         }
                         // When instance is still null, the cast gives null and the Resource reader
                         // creates the object itself. Its result replaces instance, so any of
                         // fields 1 to 4 that follow are set on the Resource.
-                        var protoMember = (global::DriftwoodIsland.Data.Resource)instance; SubItemToken protoToken = ProtoReader.StartSubItem(reader); global::DriftwoodIsland.Data.Resource instanceInitMember450 = Read(protoMember, reader); ProtoReader.EndSubItem(protoToken, reader);
-                        instance = instanceInitMember450;
+                        var subitem = (global::DriftwoodIsland.Data.Resource)instance; SubItemToken token = ProtoReader.StartSubItem(reader); global::DriftwoodIsland.Data.Resource result = Read(subitem, reader); ProtoReader.EndSubItem(token, reader);
+                        instance = result;
                         continue;
                     }
                 case 451:
                     {
                         if (instance != null && !(instance is global::DriftwoodIsland.Data.Food)) {
-                            global::DriftwoodIsland.Data.Food protoSubtype = new global::DriftwoodIsland.Data.Food();
-                            ProtoReader.NoteObject(protoSubtype, reader);
-                            instance = (global::DriftwoodIsland.Data.Item)ProtoReader.Merge(reader, instance, protoSubtype);
+                            global::DriftwoodIsland.Data.Food mergeTarget = new global::DriftwoodIsland.Data.Food();
+                            ProtoReader.NoteObject(mergeTarget, reader);
+                            instance = (global::DriftwoodIsland.Data.Item)ProtoReader.Merge(reader, instance, mergeTarget);
                         }
-                        var protoMember = (global::DriftwoodIsland.Data.Food)instance; SubItemToken protoToken = ProtoReader.StartSubItem(reader); global::DriftwoodIsland.Data.Food instanceInitMember451 = Read(protoMember, reader); ProtoReader.EndSubItem(protoToken, reader);
-                        instance = instanceInitMember451;
+                        var subitem = (global::DriftwoodIsland.Data.Food)instance; SubItemToken token = ProtoReader.StartSubItem(reader); global::DriftwoodIsland.Data.Food result = Read(subitem, reader); ProtoReader.EndSubItem(token, reader);
+                        instance = result;
                         continue;
                     }
                 case 452:
                     {
                         if (instance != null && !(instance is global::DriftwoodIsland.Data.Buff)) {
-                            global::DriftwoodIsland.Data.Buff protoSubtype = new global::DriftwoodIsland.Data.Buff();
-                            ProtoReader.NoteObject(protoSubtype, reader);
-                            instance = (global::DriftwoodIsland.Data.Item)ProtoReader.Merge(reader, instance, protoSubtype);
+                            global::DriftwoodIsland.Data.Buff mergeTarget = new global::DriftwoodIsland.Data.Buff();
+                            ProtoReader.NoteObject(mergeTarget, reader);
+                            instance = (global::DriftwoodIsland.Data.Item)ProtoReader.Merge(reader, instance, mergeTarget);
                         }
-                        var protoMember = (global::DriftwoodIsland.Data.Buff)instance; SubItemToken protoToken = ProtoReader.StartSubItem(reader); global::DriftwoodIsland.Data.Buff instanceInitMember452 = Read(protoMember, reader); ProtoReader.EndSubItem(protoToken, reader);
-                        instance = instanceInitMember452;
+                        var subitem = (global::DriftwoodIsland.Data.Buff)instance; SubItemToken token = ProtoReader.StartSubItem(reader); global::DriftwoodIsland.Data.Buff result = Read(subitem, reader); ProtoReader.EndSubItem(token, reader);
+                        instance = result;
                         continue;
                     }
                 case 453:
                     {
                         if (instance != null && !(instance is global::DriftwoodIsland.Data.Tool)) {
-                            global::DriftwoodIsland.Data.Tool protoSubtype = new global::DriftwoodIsland.Data.Tool();
-                            ProtoReader.NoteObject(protoSubtype, reader);
-                            instance = (global::DriftwoodIsland.Data.Item)ProtoReader.Merge(reader, instance, protoSubtype);
+                            global::DriftwoodIsland.Data.Tool mergeTarget = new global::DriftwoodIsland.Data.Tool();
+                            ProtoReader.NoteObject(mergeTarget, reader);
+                            instance = (global::DriftwoodIsland.Data.Item)ProtoReader.Merge(reader, instance, mergeTarget);
                         }
-                        var protoMember = (global::DriftwoodIsland.Data.Tool)instance; SubItemToken protoToken = ProtoReader.StartSubItem(reader); global::DriftwoodIsland.Data.Tool instanceInitMember453 = Read(protoMember, reader); ProtoReader.EndSubItem(protoToken, reader);
-                        instance = instanceInitMember453;
+                        var subitem = (global::DriftwoodIsland.Data.Tool)instance; SubItemToken token = ProtoReader.StartSubItem(reader); global::DriftwoodIsland.Data.Tool result = Read(subitem, reader); ProtoReader.EndSubItem(token, reader);
+                        instance = result;
                         continue;
                     }
                 case 454:
                     {
                         if (instance != null && !(instance is global::DriftwoodIsland.Data.Key)) {
-                            global::DriftwoodIsland.Data.Key protoSubtype = new global::DriftwoodIsland.Data.Key();
-                            ProtoReader.NoteObject(protoSubtype, reader);
-                            instance = (global::DriftwoodIsland.Data.Item)ProtoReader.Merge(reader, instance, protoSubtype);
+                            global::DriftwoodIsland.Data.Key mergeTarget = new global::DriftwoodIsland.Data.Key();
+                            ProtoReader.NoteObject(mergeTarget, reader);
+                            instance = (global::DriftwoodIsland.Data.Item)ProtoReader.Merge(reader, instance, mergeTarget);
                         }
-                        var protoMember = (global::DriftwoodIsland.Data.Key)instance; SubItemToken protoToken = ProtoReader.StartSubItem(reader); global::DriftwoodIsland.Data.Key instanceInitMember454 = Read(protoMember, reader); ProtoReader.EndSubItem(protoToken, reader);
-                        instance = instanceInitMember454;
+                        var subitem = (global::DriftwoodIsland.Data.Key)instance; SubItemToken token = ProtoReader.StartSubItem(reader); global::DriftwoodIsland.Data.Key result = Read(subitem, reader); ProtoReader.EndSubItem(token, reader);
+                        instance = result;
                         continue;
                     }
                 case 455:
                     {
                         if (instance != null && !(instance is global::DriftwoodIsland.Data.Part)) {
-                            global::DriftwoodIsland.Data.Part protoSubtype = new global::DriftwoodIsland.Data.Part();
-                            ProtoReader.NoteObject(protoSubtype, reader);
-                            instance = (global::DriftwoodIsland.Data.Item)ProtoReader.Merge(reader, instance, protoSubtype);
+                            global::DriftwoodIsland.Data.Part mergeTarget = new global::DriftwoodIsland.Data.Part();
+                            ProtoReader.NoteObject(mergeTarget, reader);
+                            instance = (global::DriftwoodIsland.Data.Item)ProtoReader.Merge(reader, instance, mergeTarget);
                         }
-                        var protoMember = (global::DriftwoodIsland.Data.Part)instance; SubItemToken protoToken = ProtoReader.StartSubItem(reader); global::DriftwoodIsland.Data.Part instanceInitMember455 = Read(protoMember, reader); ProtoReader.EndSubItem(protoToken, reader);
-                        instance = instanceInitMember455;
+                        var subitem = (global::DriftwoodIsland.Data.Part)instance; SubItemToken token = ProtoReader.StartSubItem(reader); global::DriftwoodIsland.Data.Part result = Read(subitem, reader); ProtoReader.EndSubItem(token, reader);
+                        instance = result;
                         continue;
                     }
                 case 456:
                     {
                         if (instance != null && !(instance is global::DriftwoodIsland.Data.Hat)) {
-                            global::DriftwoodIsland.Data.Hat protoSubtype = new global::DriftwoodIsland.Data.Hat();
-                            ProtoReader.NoteObject(protoSubtype, reader);
-                            instance = (global::DriftwoodIsland.Data.Item)ProtoReader.Merge(reader, instance, protoSubtype);
+                            global::DriftwoodIsland.Data.Hat mergeTarget = new global::DriftwoodIsland.Data.Hat();
+                            ProtoReader.NoteObject(mergeTarget, reader);
+                            instance = (global::DriftwoodIsland.Data.Item)ProtoReader.Merge(reader, instance, mergeTarget);
                         }
-                        var protoMember = (global::DriftwoodIsland.Data.Hat)instance; SubItemToken protoToken = ProtoReader.StartSubItem(reader); global::DriftwoodIsland.Data.Hat instanceInitMember456 = Read(protoMember, reader); ProtoReader.EndSubItem(protoToken, reader);
-                        instance = instanceInitMember456;
+                        var subitem = (global::DriftwoodIsland.Data.Hat)instance; SubItemToken token = ProtoReader.StartSubItem(reader); global::DriftwoodIsland.Data.Hat result = Read(subitem, reader); ProtoReader.EndSubItem(token, reader);
+                        instance = result;
                         continue;
                     }
             }
@@ -168,8 +168,8 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
         // written as a plain Food.
         if (value.GetType() != typeof(global::DriftwoodIsland.Data.Food)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Food), value.GetType()); }
         if (value.HealthModifiers != null) {
-            List<global::DriftwoodIsland.Data.HealthModifier> __pg__instance1 = value.HealthModifiers;
-            foreach (var __pg__item1 in __pg__instance1) {
+            List<global::DriftwoodIsland.Data.HealthModifier> healthModifiers = value.HealthModifiers;
+            foreach (var healthModifier in healthModifiers) {
                 // Each modifier gets its own field 1 header and is written as a group. The reader
                 // collects these back into one list. A null list and an empty list both write
                 // nothing.
@@ -177,14 +177,14 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
                 // AsReference writes an object that appears more than once in full only once and
                 // refers to it afterwards. On read, every place then gets the same instance. Key
                 // 49 must match the key the reader passes for this list.
-                BclHelpers.WriteNetObject(__pg__item1, writer, 49, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+                BclHelpers.WriteNetObject(healthModifier, writer, 49, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
             }
         }
         if (value.EnergyModifiers != null) {
-            List<global::DriftwoodIsland.Data.EnergyModifier> __pg__instance2 = value.EnergyModifiers;
-            foreach (var __pg__item2 in __pg__instance2) {
+            List<global::DriftwoodIsland.Data.EnergyModifier> energyModifiers = value.EnergyModifiers;
+            foreach (var energyModifier in energyModifiers) {
                 ProtoWriter.WriteFieldHeader(2, WireType.StartGroup, writer);
-                BclHelpers.WriteNetObject(__pg__item2, writer, 49, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+                BclHelpers.WriteNetObject(energyModifier, writer, 49, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
             }
         }
     }
@@ -199,15 +199,15 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
                             instance = new global::DriftwoodIsland.Data.Food();
                             ProtoReader.NoteObject(instance, reader);
                         }
-                        List<global::DriftwoodIsland.Data.HealthModifier> instanceNewItems1 = instance.HealthModifiers;
+                        List<global::DriftwoodIsland.Data.HealthModifier> healthModifiers = instance.HealthModifiers;
                         // This appends into the list the Food already holds and assigns only when
                         // the property was null, so reading into an existing Food adds to its
                         // HealthModifiers rather than replacing them. The loop keeps reading while
                         // the next header repeats field 1. If field 1 comes back after another
                         // field, this case runs again and appends to the same list. Example:
                         // headers 1, 1, 2, 1 give three health modifiers, read in two passes.
-                        List<global::DriftwoodIsland.Data.HealthModifier> instanceNewList1 = instanceNewItems1; if (instanceNewItems1 == null) instanceNewItems1 = new List<global::DriftwoodIsland.Data.HealthModifier>(); int protoField1 = reader.FieldNumber; do { instanceNewItems1.Add((global::DriftwoodIsland.Data.HealthModifier)BclHelpers.ReadNetObject(null, reader, 49, typeof(global::DriftwoodIsland.Data.HealthModifier), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor)); if (!reader.TryReadFieldHeader(protoField1)) break; } while (true); instanceNewList1 = ReferenceEquals(instanceNewList1, instanceNewItems1) ? null : instanceNewItems1; if (instanceNewList1 != null) {
-                            instance.HealthModifiers = instanceNewList1;
+                        List<global::DriftwoodIsland.Data.HealthModifier> originalHealthModifiers = healthModifiers; if (healthModifiers == null) healthModifiers = new List<global::DriftwoodIsland.Data.HealthModifier>(); int listFieldNumber = reader.FieldNumber; do { healthModifiers.Add((global::DriftwoodIsland.Data.HealthModifier)BclHelpers.ReadNetObject(null, reader, 49, typeof(global::DriftwoodIsland.Data.HealthModifier), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor)); if (!reader.TryReadFieldHeader(listFieldNumber)) break; } while (true); originalHealthModifiers = ReferenceEquals(originalHealthModifiers, healthModifiers) ? null : healthModifiers; if (originalHealthModifiers != null) {
+                            instance.HealthModifiers = originalHealthModifiers;
                         }
                         continue;
                     }
@@ -217,12 +217,12 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
                             instance = new global::DriftwoodIsland.Data.Food();
                             ProtoReader.NoteObject(instance, reader);
                         }
-                        List<global::DriftwoodIsland.Data.EnergyModifier> instanceNewItems2 = instance.EnergyModifiers;
+                        List<global::DriftwoodIsland.Data.EnergyModifier> energyModifiers = instance.EnergyModifiers;
                         // Same append rule as HealthModifiers: an existing EnergyModifiers list is
                         // filled in place, and a new list is assigned only when the property was
                         // null.
-                        List<global::DriftwoodIsland.Data.EnergyModifier> instanceNewList2 = instanceNewItems2; if (instanceNewItems2 == null) instanceNewItems2 = new List<global::DriftwoodIsland.Data.EnergyModifier>(); int protoField2 = reader.FieldNumber; do { instanceNewItems2.Add((global::DriftwoodIsland.Data.EnergyModifier)BclHelpers.ReadNetObject(null, reader, 49, typeof(global::DriftwoodIsland.Data.EnergyModifier), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor)); if (!reader.TryReadFieldHeader(protoField2)) break; } while (true); instanceNewList2 = ReferenceEquals(instanceNewList2, instanceNewItems2) ? null : instanceNewItems2; if (instanceNewList2 != null) {
-                            instance.EnergyModifiers = instanceNewList2;
+                        List<global::DriftwoodIsland.Data.EnergyModifier> originalEnergyModifiers = energyModifiers; if (energyModifiers == null) energyModifiers = new List<global::DriftwoodIsland.Data.EnergyModifier>(); int listFieldNumber = reader.FieldNumber; do { energyModifiers.Add((global::DriftwoodIsland.Data.EnergyModifier)BclHelpers.ReadNetObject(null, reader, 49, typeof(global::DriftwoodIsland.Data.EnergyModifier), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor)); if (!reader.TryReadFieldHeader(listFieldNumber)) break; } while (true); originalEnergyModifiers = ReferenceEquals(originalEnergyModifiers, energyModifiers) ? null : energyModifiers; if (originalEnergyModifiers != null) {
+                            instance.EnergyModifiers = originalEnergyModifiers;
                         }
                         continue;
                     }
@@ -243,10 +243,10 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
     private static void Write(global::DriftwoodIsland.Data.Buff value, ProtoWriter writer) {
         if (value.GetType() != typeof(global::DriftwoodIsland.Data.Buff)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Buff), value.GetType()); }
         if (value.Modifiers != null) {
-            List<global::DriftwoodIsland.Data.Modifier> __pg__instance1 = value.Modifiers;
-            foreach (var __pg__item1 in __pg__instance1) {
+            List<global::DriftwoodIsland.Data.Modifier> modifiers = value.Modifiers;
+            foreach (var modifier in modifiers) {
                 ProtoWriter.WriteFieldHeader(1, WireType.StartGroup, writer);
-                BclHelpers.WriteNetObject(__pg__item1, writer, 49, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+                BclHelpers.WriteNetObject(modifier, writer, 49, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
             }
         }
     }
@@ -261,11 +261,11 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
                             instance = new global::DriftwoodIsland.Data.Buff();
                             ProtoReader.NoteObject(instance, reader);
                         }
-                        List<global::DriftwoodIsland.Data.Modifier> instanceNewItems1 = instance.Modifiers;
+                        List<global::DriftwoodIsland.Data.Modifier> modifiers = instance.Modifiers;
                         // Same append rule: existing Modifiers are kept and new ones are added
                         // after them.
-                        List<global::DriftwoodIsland.Data.Modifier> instanceNewList1 = instanceNewItems1; if (instanceNewItems1 == null) instanceNewItems1 = new List<global::DriftwoodIsland.Data.Modifier>(); int protoField1 = reader.FieldNumber; do { instanceNewItems1.Add((global::DriftwoodIsland.Data.Modifier)BclHelpers.ReadNetObject(null, reader, 49, typeof(global::DriftwoodIsland.Data.Modifier), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor)); if (!reader.TryReadFieldHeader(protoField1)) break; } while (true); instanceNewList1 = ReferenceEquals(instanceNewList1, instanceNewItems1) ? null : instanceNewItems1; if (instanceNewList1 != null) {
-                            instance.Modifiers = instanceNewList1;
+                        List<global::DriftwoodIsland.Data.Modifier> originalModifiers = modifiers; if (modifiers == null) modifiers = new List<global::DriftwoodIsland.Data.Modifier>(); int listFieldNumber = reader.FieldNumber; do { modifiers.Add((global::DriftwoodIsland.Data.Modifier)BclHelpers.ReadNetObject(null, reader, 49, typeof(global::DriftwoodIsland.Data.Modifier), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor)); if (!reader.TryReadFieldHeader(listFieldNumber)) break; } while (true); originalModifiers = ReferenceEquals(originalModifiers, modifiers) ? null : modifiers; if (originalModifiers != null) {
+                            instance.Modifiers = originalModifiers;
                         }
                         continue;
                     }
@@ -286,10 +286,10 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
     private static void Write(global::DriftwoodIsland.Data.Tool value, ProtoWriter writer) {
         if (value.GetType() != typeof(global::DriftwoodIsland.Data.Tool)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Tool), value.GetType()); }
         if (value.SkillModifiers != null) {
-            List<global::DriftwoodIsland.Data.SkillModifier> __pg__instance1 = value.SkillModifiers;
-            foreach (var __pg__item1 in __pg__instance1) {
+            List<global::DriftwoodIsland.Data.SkillModifier> skillModifiers = value.SkillModifiers;
+            foreach (var skillModifier in skillModifiers) {
                 ProtoWriter.WriteFieldHeader(1, WireType.StartGroup, writer);
-                BclHelpers.WriteNetObject(__pg__item1, writer, 49, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+                BclHelpers.WriteNetObject(skillModifier, writer, 49, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
             }
         }
     }
@@ -304,11 +304,11 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
                             instance = new global::DriftwoodIsland.Data.Tool();
                             ProtoReader.NoteObject(instance, reader);
                         }
-                        List<global::DriftwoodIsland.Data.SkillModifier> instanceNewItems1 = instance.SkillModifiers;
+                        List<global::DriftwoodIsland.Data.SkillModifier> skillModifiers = instance.SkillModifiers;
                         // Same append rule: existing SkillModifiers are kept and new ones are
                         // added after them.
-                        List<global::DriftwoodIsland.Data.SkillModifier> instanceNewList1 = instanceNewItems1; if (instanceNewItems1 == null) instanceNewItems1 = new List<global::DriftwoodIsland.Data.SkillModifier>(); int protoField1 = reader.FieldNumber; do { instanceNewItems1.Add((global::DriftwoodIsland.Data.SkillModifier)BclHelpers.ReadNetObject(null, reader, 49, typeof(global::DriftwoodIsland.Data.SkillModifier), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor)); if (!reader.TryReadFieldHeader(protoField1)) break; } while (true); instanceNewList1 = ReferenceEquals(instanceNewList1, instanceNewItems1) ? null : instanceNewItems1; if (instanceNewList1 != null) {
-                            instance.SkillModifiers = instanceNewList1;
+                        List<global::DriftwoodIsland.Data.SkillModifier> originalSkillModifiers = skillModifiers; if (skillModifiers == null) skillModifiers = new List<global::DriftwoodIsland.Data.SkillModifier>(); int listFieldNumber = reader.FieldNumber; do { skillModifiers.Add((global::DriftwoodIsland.Data.SkillModifier)BclHelpers.ReadNetObject(null, reader, 49, typeof(global::DriftwoodIsland.Data.SkillModifier), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor)); if (!reader.TryReadFieldHeader(listFieldNumber)) break; } while (true); originalSkillModifiers = ReferenceEquals(originalSkillModifiers, skillModifiers) ? null : skillModifiers; if (originalSkillModifiers != null) {
+                            instance.SkillModifiers = originalSkillModifiers;
                         }
                         continue;
                     }
@@ -330,11 +330,10 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
         if (value.GetType() != typeof(global::DriftwoodIsland.Data.Key)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::DriftwoodIsland.Data.Key), value.GetType()); }
         // false is the default and is never written. On read, an absent field leaves Visible at
         // its constructor value, so false round-trips only if a new Key starts out false.
-        bool num1 = false;
-        bool __pg__instance1 = value.Visible;
-        if (__pg__instance1 != num1) {
+        bool visible = value.Visible;
+        if (visible != false) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(__pg__instance1, writer);
+            ProtoWriter.WriteBoolean(visible, writer);
         }
     }
 
@@ -348,8 +347,8 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
                             instance = new global::DriftwoodIsland.Data.Key();
                             ProtoReader.NoteObject(instance, reader);
                         }
-                        bool protoMember1 = reader.ReadBoolean();
-                        instance.Visible = protoMember1;
+                        bool visible = reader.ReadBoolean();
+                        instance.Visible = visible;
                         continue;
                     }
             }
@@ -371,9 +370,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
         // Field 1 is written only when Amount is set. On read, an absent field leaves Amount as
         // the constructor made it.
         if (value.Amount != null) {
-            global::DriftwoodIsland.Data.Amount __pg__instance1 = value.Amount;
+            global::DriftwoodIsland.Data.Amount amount = value.Amount;
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            BclHelpers.WriteNetObject(__pg__instance1, writer, 46, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+            BclHelpers.WriteNetObject(amount, writer, 46, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
         }
     }
 
@@ -387,9 +386,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
                             instance = new global::DriftwoodIsland.Data.Want();
                             ProtoReader.NoteObject(instance, reader);
                         }
-                        global::DriftwoodIsland.Data.Amount protoMember1 = (global::DriftwoodIsland.Data.Amount)BclHelpers.ReadNetObject(instance.Amount, reader, 46, typeof(global::DriftwoodIsland.Data.Amount), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
-                        if (protoMember1 != null) {
-                            instance.Amount = protoMember1;
+                        global::DriftwoodIsland.Data.Amount amount = (global::DriftwoodIsland.Data.Amount)BclHelpers.ReadNetObject(instance.Amount, reader, 46, typeof(global::DriftwoodIsland.Data.Amount), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+                        if (amount != null) {
+                            instance.Amount = amount;
                         }
                         continue;
                     }
@@ -429,17 +428,16 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
         // A null Content is left out. An empty string is still written, so on read it arrives as
         // an empty string, not null.
         if (value.Content != null) {
-            string __pg__instance1 = value.Content;
+            string content = value.Content;
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            ProtoWriter.WriteString(__pg__instance1, writer);
+            ProtoWriter.WriteString(content, writer);
         }
         // false is never written. On read, an absent field leaves ForceUpgrade at its constructor
         // value.
-        bool num1 = false;
-        bool __pg__instance2 = value.ForceUpgrade;
-        if (__pg__instance2 != num1) {
+        bool forceUpgrade = value.ForceUpgrade;
+        if (forceUpgrade != false) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(__pg__instance2, writer);
+            ProtoWriter.WriteBoolean(forceUpgrade, writer);
         }
     }
 
@@ -453,9 +451,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
                             instance = new global::DriftwoodIsland.Data.Recipe();
                             ProtoReader.NoteObject(instance, reader);
                         }
-                        string protoMember1 = reader.ReadString();
-                        if (protoMember1 != null) {
-                            instance.Content = protoMember1;
+                        string content = reader.ReadString();
+                        if (content != null) {
+                            instance.Content = content;
                         }
                         continue;
                     }
@@ -465,8 +463,8 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
                             instance = new global::DriftwoodIsland.Data.Recipe();
                             ProtoReader.NoteObject(instance, reader);
                         }
-                        bool protoMember2 = reader.ReadBoolean();
-                        instance.ForceUpgrade = protoMember2;
+                        bool forceUpgrade = reader.ReadBoolean();
+                        instance.ForceUpgrade = forceUpgrade;
                         continue;
                     }
                 case 650:
@@ -475,36 +473,36 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
                         // Recipe built for them is merged into a new Want, so Content and
                         // ForceUpgrade are kept.
                         if (instance != null && !(instance is global::DriftwoodIsland.Data.Want)) {
-                            global::DriftwoodIsland.Data.Want protoSubtype = new global::DriftwoodIsland.Data.Want();
-                            ProtoReader.NoteObject(protoSubtype, reader);
-                            instance = (global::DriftwoodIsland.Data.Recipe)ProtoReader.Merge(reader, instance, protoSubtype);
+                            global::DriftwoodIsland.Data.Want mergeTarget = new global::DriftwoodIsland.Data.Want();
+                            ProtoReader.NoteObject(mergeTarget, reader);
+                            instance = (global::DriftwoodIsland.Data.Recipe)ProtoReader.Merge(reader, instance, mergeTarget);
                         }
                         // When instance is null, the Want reader creates the Want. Its result
                         // replaces instance so that later base fields land on it.
-                        var protoMember = (global::DriftwoodIsland.Data.Want)instance; SubItemToken protoToken = ProtoReader.StartSubItem(reader); global::DriftwoodIsland.Data.Want instanceInitMember650 = Read(protoMember, reader); ProtoReader.EndSubItem(protoToken, reader);
-                        instance = instanceInitMember650;
+                        var subitem = (global::DriftwoodIsland.Data.Want)instance; SubItemToken token = ProtoReader.StartSubItem(reader); global::DriftwoodIsland.Data.Want result = Read(subitem, reader); ProtoReader.EndSubItem(token, reader);
+                        instance = result;
                         continue;
                     }
                 case 651:
                     {
                         if (instance != null && !(instance is global::DriftwoodIsland.Data.Story)) {
-                            global::DriftwoodIsland.Data.Story protoSubtype = new global::DriftwoodIsland.Data.Story();
-                            ProtoReader.NoteObject(protoSubtype, reader);
-                            instance = (global::DriftwoodIsland.Data.Recipe)ProtoReader.Merge(reader, instance, protoSubtype);
+                            global::DriftwoodIsland.Data.Story mergeTarget = new global::DriftwoodIsland.Data.Story();
+                            ProtoReader.NoteObject(mergeTarget, reader);
+                            instance = (global::DriftwoodIsland.Data.Recipe)ProtoReader.Merge(reader, instance, mergeTarget);
                         }
-                        var protoMember = (global::DriftwoodIsland.Data.Story)instance; SubItemToken protoToken = ProtoReader.StartSubItem(reader); global::DriftwoodIsland.Data.Story instanceInitMember651 = Read(protoMember, reader); ProtoReader.EndSubItem(protoToken, reader);
-                        instance = instanceInitMember651;
+                        var subitem = (global::DriftwoodIsland.Data.Story)instance; SubItemToken token = ProtoReader.StartSubItem(reader); global::DriftwoodIsland.Data.Story result = Read(subitem, reader); ProtoReader.EndSubItem(token, reader);
+                        instance = result;
                         continue;
                     }
                 case 652:
                     {
                         if (instance != null && !(instance is global::DriftwoodIsland.Data.ShopItem)) {
-                            global::DriftwoodIsland.Data.ShopItem protoSubtype = new global::DriftwoodIsland.Data.ShopItem();
-                            ProtoReader.NoteObject(protoSubtype, reader);
-                            instance = (global::DriftwoodIsland.Data.Recipe)ProtoReader.Merge(reader, instance, protoSubtype);
+                            global::DriftwoodIsland.Data.ShopItem mergeTarget = new global::DriftwoodIsland.Data.ShopItem();
+                            ProtoReader.NoteObject(mergeTarget, reader);
+                            instance = (global::DriftwoodIsland.Data.Recipe)ProtoReader.Merge(reader, instance, mergeTarget);
                         }
-                        var protoMember = (global::DriftwoodIsland.Data.ShopItem)instance; SubItemToken protoToken = ProtoReader.StartSubItem(reader); global::DriftwoodIsland.Data.ShopItem instanceInitMember652 = Read(protoMember, reader); ProtoReader.EndSubItem(protoToken, reader);
-                        instance = instanceInitMember652;
+                        var subitem = (global::DriftwoodIsland.Data.ShopItem)instance; SubItemToken token = ProtoReader.StartSubItem(reader); global::DriftwoodIsland.Data.ShopItem result = Read(subitem, reader); ProtoReader.EndSubItem(token, reader);
+                        instance = result;
                         continue;
                     }
             }
@@ -526,35 +524,34 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
         // Story writes only its own fields, numbered from 9. Content and ForceUpgrade are written
         // by the Recipe writer at the outer level.
         if (value.Telling != null) {
-            string __pg__instance2 = value.Telling;
+            string telling = value.Telling;
             ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-            ProtoWriter.WriteString(__pg__instance2, writer);
+            ProtoWriter.WriteString(telling, writer);
         }
         if (value.Location != null) {
-            global::DriftwoodIsland.Data.Location __pg__instance3 = value.Location;
+            global::DriftwoodIsland.Data.Location location = value.Location;
             ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
             // Location is written with no fixed type key and with DynamicType. The stored object
             // carries its own type, so a subclass of Location can be rebuilt as that subclass on
             // read.
-            BclHelpers.WriteNetObject(__pg__instance3, writer, -1, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.DynamicType | BclHelpers.NetObjectOptions.UseConstructor);
+            BclHelpers.WriteNetObject(location, writer, -1, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.DynamicType | BclHelpers.NetObjectOptions.UseConstructor);
         }
         if (value.People != null) {
-            List<global::DriftwoodIsland.Data.Person> __pg__instance4 = value.People;
-            foreach (var __pg__item4 in __pg__instance4) {
+            List<global::DriftwoodIsland.Data.Person> people = value.People;
+            foreach (var person in people) {
                 // Each person gets its own field 11 header and is written as a group. A null list
                 // and an empty list both write nothing, so a reader cannot tell the two apart.
                 ProtoWriter.WriteFieldHeader(11, WireType.StartGroup, writer);
-                BclHelpers.WriteNetObject(__pg__item4, writer, 50, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+                BclHelpers.WriteNetObject(person, writer, 50, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
             }
         }
         // Only a Progress other than 0 is written. -0f compares equal to 0 and is dropped, while
         // NaN compares unequal to everything and is written. Fixed32 stores the four bytes of the
         // float unchanged.
-        float num1 = 0F;
-        float __pg__instance5 = value.Progress;
-        if (__pg__instance5 != num1) {
+        float progress = value.Progress;
+        if (progress != 0F) {
             ProtoWriter.WriteFieldHeader(12, WireType.Fixed32, writer);
-            ProtoWriter.WriteSingle(__pg__instance5, writer);
+            ProtoWriter.WriteSingle(progress, writer);
         }
     }
 }
