@@ -17,10 +17,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
 					obj = tmp;
 				}
-				string tmp9 = default(string);
-				tmp9 = source_.ReadString();
-				if (tmp9 != null) {
-					obj.Telling = tmp9;
+				string telling = source_.ReadString();
+				if (telling != null) {
+					obj.Telling = telling;
 				}
 				break;
 			case 10:
@@ -29,13 +28,12 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
 					obj = tmp;
 				}
-				global::DriftwoodIsland.Data.Location tmp1 = default(global::DriftwoodIsland.Data.Location);
-				global::DriftwoodIsland.Data.Location x1 = (global::DriftwoodIsland.Data.Location)obj.Location;
+				global::DriftwoodIsland.Data.Location location = default(global::DriftwoodIsland.Data.Location);
 				// With DynamicType and no fixed type, the concrete Location type is taken from the
 				// stream. AsReference means a Location shared by several stories is read once and
 				// reused. A null result leaves the current Location in place.
-				if ((tmp1 = (global::DriftwoodIsland.Data.Location)ProtoBuf.BclHelpers.ReadNetObject(x1, source_, -1, null, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.DynamicType | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor)) != null) {
-					obj.Location = tmp1;
+				if ((location = (global::DriftwoodIsland.Data.Location)ProtoBuf.BclHelpers.ReadNetObject(obj.Location, source_, -1, null, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.DynamicType | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor)) != null) {
+					obj.Location = location;
 				}
 				break;
 			case 11:
@@ -47,22 +45,22 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 				// Items are appended to any list already on the Story, so reading into an existing
 				// object adds to its People rather than replacing them. A new list is created only
 				// when none exists.
-				List<Person> tmp2 = obj.People;
-				List<Person> obj2 = tmp2;
-				if (tmp2 == null) {
-					tmp2 = new List<Person>();
+				List<Person> people = obj.People;
+				List<Person> originalPeople = people;
+				if (people == null) {
+					people = new List<Person>();
 				}
-				int num2 = source_.FieldNumber;
+				int listFieldNumber = source_.FieldNumber;
 				// Repeated field: one item per header. Reading continues while the next header
 				// carries the same field number.
 				do {
-					tmp2.Add((Person)ProtoBuf.BclHelpers.ReadNetObject(default(Person), source_, 50, typeof(Person), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor));
-				} while (source_.TryReadFieldHeader(num2));
-				// obj2 stays non-null only when a new list was created, so the property is
-				// reassigned only in that case.
-				obj2 = ((object)obj2 == (object)tmp2 ? null : tmp2);
-				if (obj2 != null) {
-					obj.People = obj2;
+					people.Add((Person)ProtoBuf.BclHelpers.ReadNetObject(default(Person), source_, 50, typeof(Person), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor));
+				} while (source_.TryReadFieldHeader(listFieldNumber));
+				// originalPeople stays non-null only when a new list was created, so the property
+				// is reassigned only in that case.
+				originalPeople = ((object)originalPeople == (object)people ? null : people);
+				if (originalPeople != null) {
+					obj.People = originalPeople;
 				}
 				break;
 			case 12:
@@ -71,9 +69,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
 					obj = tmp;
 				}
-				float tmp3 = default(float);
-				tmp3 = source_.ReadSingle();
-				obj.Progress = tmp3;
+				obj.Progress = source_.ReadSingle();
 				break;
 			default:
 				if (obj == null) {
@@ -115,25 +111,25 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 	}
 	static global::DriftwoodIsland.Data.BuildType Read(global::DriftwoodIsland.Data.BuildType obj, ProtoBuf.ProtoReader source_) {
 		#pragma warning disable CS0219
-		global::DriftwoodIsland.Data.BuildType result_ = default(global::DriftwoodIsland.Data.BuildType);
+		global::DriftwoodIsland.Data.BuildType result = default(global::DriftwoodIsland.Data.BuildType);
 		#pragma warning restore CS0219
 		// The wire holds the plain integer, 0 to 4, mapped to Basic through Tier. Anything outside
 		// that range throws.
-		int tmp = source_.ReadInt32();
-		if (tmp == 0) {
-			result_ = global::DriftwoodIsland.Data.BuildType.Basic;
-		} else if (tmp == 1) {
-			result_ = global::DriftwoodIsland.Data.BuildType.Plain;
-		} else if (tmp == 2) {
-			result_ = global::DriftwoodIsland.Data.BuildType.Start;
-		} else if (tmp == 3) {
-			result_ = global::DriftwoodIsland.Data.BuildType.Storage;
-		} else if (tmp == 4) {
-			result_ = global::DriftwoodIsland.Data.BuildType.Tier;
+		int tag = source_.ReadInt32();
+		if (tag == 0) {
+			result = global::DriftwoodIsland.Data.BuildType.Basic;
+		} else if (tag == 1) {
+			result = global::DriftwoodIsland.Data.BuildType.Plain;
+		} else if (tag == 2) {
+			result = global::DriftwoodIsland.Data.BuildType.Start;
+		} else if (tag == 3) {
+			result = global::DriftwoodIsland.Data.BuildType.Storage;
+		} else if (tag == 4) {
+			result = global::DriftwoodIsland.Data.BuildType.Tier;
 		} else {
-			source_.ThrowEnumException(typeof(global::DriftwoodIsland.Data.BuildType), tmp);
+			source_.ThrowEnumException(typeof(global::DriftwoodIsland.Data.BuildType), tag);
 		}
-		return result_;
+		return result;
 	}
 	static void Write(Tier obj, ProtoBuf.ProtoWriter dest_) {
 		// Only an exact Tier is written. A derived instance throws, because this writer has no
@@ -144,67 +140,65 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 		// Default values are omitted: Level 0, Id null, Visible false, Type Basic and Category
 		// Ground. A Tier that keeps all defaults except Id writes only field 2. On read, omitted
 		// fields keep whatever the constructor sets.
-		int tmp1 = default(int);
-		if ((tmp1 = (int)obj.Level) != 0) {
+		int level = default(int);
+		if ((level = obj.Level) != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest_);
-			ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest_);
+			ProtoBuf.ProtoWriter.WriteInt32(level, dest_);
 		}
-		global::System.String tmp2 = default(global::System.String);
-		if ((tmp2 = (global::System.String)obj.Id) != null) {
+		global::System.String id = default(global::System.String);
+		if ((id = obj.Id) != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest_);
-			ProtoBuf.ProtoWriter.WriteString(tmp2, dest_);
+			ProtoBuf.ProtoWriter.WriteString(id, dest_);
 		}
-		global::System.Boolean tmp3 = default(global::System.Boolean);
-		if ((tmp3 = (global::System.Boolean)obj.Visible) != false) {
+		global::System.Boolean visible = default(global::System.Boolean);
+		if ((visible = obj.Visible) != false) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest_);
-			ProtoBuf.ProtoWriter.WriteBoolean(tmp3, dest_);
+			ProtoBuf.ProtoWriter.WriteBoolean(visible, dest_);
 		}
-		global::DriftwoodIsland.Data.BuildType tmp4 = default(global::DriftwoodIsland.Data.BuildType);
-		if ((tmp4 = (global::DriftwoodIsland.Data.BuildType)obj.Type) != global::DriftwoodIsland.Data.BuildType.Basic) {
+		global::DriftwoodIsland.Data.BuildType type = default(global::DriftwoodIsland.Data.BuildType);
+		if ((type = obj.Type) != global::DriftwoodIsland.Data.BuildType.Basic) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest_);
-			global::DriftwoodIsland.Data.BuildType _tmp1 = tmp4;
-			if (_tmp1 == global::DriftwoodIsland.Data.BuildType.Basic) {
+			if (type == global::DriftwoodIsland.Data.BuildType.Basic) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(DriftwoodIsland.Data.BuildType.Basic), dest_);
-			} else if (_tmp1 == global::DriftwoodIsland.Data.BuildType.Plain) {
+			} else if (type == global::DriftwoodIsland.Data.BuildType.Plain) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(DriftwoodIsland.Data.BuildType.Plain), dest_);
-			} else if (_tmp1 == global::DriftwoodIsland.Data.BuildType.Start) {
+			} else if (type == global::DriftwoodIsland.Data.BuildType.Start) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(DriftwoodIsland.Data.BuildType.Start), dest_);
-			} else if (_tmp1 == global::DriftwoodIsland.Data.BuildType.Storage) {
+			} else if (type == global::DriftwoodIsland.Data.BuildType.Storage) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(DriftwoodIsland.Data.BuildType.Storage), dest_);
-			} else if (_tmp1 == global::DriftwoodIsland.Data.BuildType.Tier) {
+			} else if (type == global::DriftwoodIsland.Data.BuildType.Tier) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(DriftwoodIsland.Data.BuildType.Tier), dest_);
 			} else {
-				ProtoBuf.ProtoWriter.ThrowEnumException(dest_, _tmp1);
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest_, type);
 			}
 		}
-		global::DriftwoodIsland.Data.BuildCategory tmp5 = default(global::DriftwoodIsland.Data.BuildCategory);
-		if ((tmp5 = (global::DriftwoodIsland.Data.BuildCategory)obj.Category) != global::DriftwoodIsland.Data.BuildCategory.Ground) {
+		global::DriftwoodIsland.Data.BuildCategory category = default(global::DriftwoodIsland.Data.BuildCategory);
+		if ((category = obj.Category) != global::DriftwoodIsland.Data.BuildCategory.Ground) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest_);
-			global::DriftwoodIsland.Data.BuildCategory _tmp2 = tmp5;
-			if (_tmp2 == global::DriftwoodIsland.Data.BuildCategory.Ground) {
+			if (category == global::DriftwoodIsland.Data.BuildCategory.Ground) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(DriftwoodIsland.Data.BuildCategory.Ground), dest_);
-			} else if (_tmp2 == global::DriftwoodIsland.Data.BuildCategory.Plant1) {
+			} else if (category == global::DriftwoodIsland.Data.BuildCategory.Plant1) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(DriftwoodIsland.Data.BuildCategory.Plant1), dest_);
-			} else if (_tmp2 == global::DriftwoodIsland.Data.BuildCategory.Plant2) {
+			} else if (category == global::DriftwoodIsland.Data.BuildCategory.Plant2) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(DriftwoodIsland.Data.BuildCategory.Plant2), dest_);
-			} else if (_tmp2 == global::DriftwoodIsland.Data.BuildCategory.Plant3) {
+			} else if (category == global::DriftwoodIsland.Data.BuildCategory.Plant3) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(DriftwoodIsland.Data.BuildCategory.Plant3), dest_);
-			} else if (_tmp2 == global::DriftwoodIsland.Data.BuildCategory.Build1) {
+			} else if (category == global::DriftwoodIsland.Data.BuildCategory.Build1) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(DriftwoodIsland.Data.BuildCategory.Build1), dest_);
-			} else if (_tmp2 == global::DriftwoodIsland.Data.BuildCategory.Build2) {
+			} else if (category == global::DriftwoodIsland.Data.BuildCategory.Build2) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(DriftwoodIsland.Data.BuildCategory.Build2), dest_);
-			} else if (_tmp2 == global::DriftwoodIsland.Data.BuildCategory.Build3) {
+			} else if (category == global::DriftwoodIsland.Data.BuildCategory.Build3) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(DriftwoodIsland.Data.BuildCategory.Build3), dest_);
-			} else if (_tmp2 == global::DriftwoodIsland.Data.BuildCategory.Wood) {
+			} else if (category == global::DriftwoodIsland.Data.BuildCategory.Wood) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(DriftwoodIsland.Data.BuildCategory.Wood), dest_);
-			} else if (_tmp2 == global::DriftwoodIsland.Data.BuildCategory.Rock) {
+			} else if (category == global::DriftwoodIsland.Data.BuildCategory.Rock) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(DriftwoodIsland.Data.BuildCategory.Rock), dest_);
-			} else if (_tmp2 == global::DriftwoodIsland.Data.BuildCategory.Green) {
+			} else if (category == global::DriftwoodIsland.Data.BuildCategory.Green) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(DriftwoodIsland.Data.BuildCategory.Green), dest_);
-			} else if (_tmp2 == global::DriftwoodIsland.Data.BuildCategory.Water) {
+			} else if (category == global::DriftwoodIsland.Data.BuildCategory.Water) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(DriftwoodIsland.Data.BuildCategory.Water), dest_);
 			} else {
-				ProtoBuf.ProtoWriter.ThrowEnumException(dest_, _tmp2);
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest_, category);
 			}
 		}
 	}
@@ -218,9 +212,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
 					obj = tmp;
 				}
-				int tmp1 = default(int);
-				tmp1 = source_.ReadInt32();
-				obj.Level = tmp1;
+				obj.Level = source_.ReadInt32();
 				break;
 			case 2:
 				if (obj == null) {
@@ -228,10 +220,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
 					obj = tmp;
 				}
-				global::System.String tmp2 = default(global::System.String);
-				tmp2 = source_.ReadString();
-				if (tmp2 != null) {
-					obj.Id = tmp2;
+				global::System.String id = source_.ReadString();
+				if (id != null) {
+					obj.Id = id;
 				}
 				break;
 			case 3:
@@ -240,9 +231,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
 					obj = tmp;
 				}
-				global::System.Boolean tmp3 = default(global::System.Boolean);
-				tmp3 = source_.ReadBoolean();
-				obj.Visible = tmp3;
+				obj.Visible = source_.ReadBoolean();
 				break;
 			case 4:
 				if (obj == null) {
@@ -250,26 +239,24 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
 					obj = tmp;
 				}
-				DriftwoodIsland.Data.BuildType tmp4 = default(DriftwoodIsland.Data.BuildType);
-				int tmp5 = default(int);
-				tmp5 = source_.ReadInt32();
-				if (tmp5 == 0) {
-					tmp4 = global::DriftwoodIsland.Data.BuildType.Basic;
-				} else if (tmp5 == 1) {
-					tmp4 = global::DriftwoodIsland.Data.BuildType.Plain;
-				} else if (tmp5 == 2) {
-					tmp4 = global::DriftwoodIsland.Data.BuildType.Start;
-				} else if (tmp5 == 3) {
-					tmp4 = global::DriftwoodIsland.Data.BuildType.Storage;
-				} else if (tmp5 == 4) {
-					tmp4 = global::DriftwoodIsland.Data.BuildType.Tier;
+				DriftwoodIsland.Data.BuildType type = default(DriftwoodIsland.Data.BuildType);
+				int typeTag = source_.ReadInt32();
+				if (typeTag == 0) {
+					type = global::DriftwoodIsland.Data.BuildType.Basic;
+				} else if (typeTag == 1) {
+					type = global::DriftwoodIsland.Data.BuildType.Plain;
+				} else if (typeTag == 2) {
+					type = global::DriftwoodIsland.Data.BuildType.Start;
+				} else if (typeTag == 3) {
+					type = global::DriftwoodIsland.Data.BuildType.Storage;
+				} else if (typeTag == 4) {
+					type = global::DriftwoodIsland.Data.BuildType.Tier;
 				} else {
 					// Out-of-range integers throw here too, so a stored BuildType is always one of
 					// the five named values.
-					source_.ThrowEnumException(typeof(global::DriftwoodIsland.Data.BuildType), tmp5);
+					source_.ThrowEnumException(typeof(global::DriftwoodIsland.Data.BuildType), typeTag);
 				}
-				global::DriftwoodIsland.Data.BuildType tmp6 = (DriftwoodIsland.Data.BuildType)tmp4;
-				obj.Type = tmp6;
+				obj.Type = type;
 				break;
 			case 5:
 				if (obj == null) {
@@ -277,38 +264,36 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
 					obj = tmp;
 				}
-				DriftwoodIsland.Data.BuildCategory tmp7 = default(DriftwoodIsland.Data.BuildCategory);
-				int tmp8 = default(int);
-				tmp8 = source_.ReadInt32();
-				if (tmp8 == 0) {
-					tmp7 = global::DriftwoodIsland.Data.BuildCategory.Ground;
-				} else if (tmp8 == 1) {
-					tmp7 = global::DriftwoodIsland.Data.BuildCategory.Plant1;
-				} else if (tmp8 == 2) {
-					tmp7 = global::DriftwoodIsland.Data.BuildCategory.Plant2;
-				} else if (tmp8 == 3) {
-					tmp7 = global::DriftwoodIsland.Data.BuildCategory.Plant3;
-				} else if (tmp8 == 4) {
-					tmp7 = global::DriftwoodIsland.Data.BuildCategory.Build1;
-				} else if (tmp8 == 5) {
-					tmp7 = global::DriftwoodIsland.Data.BuildCategory.Build2;
-				} else if (tmp8 == 6) {
-					tmp7 = global::DriftwoodIsland.Data.BuildCategory.Build3;
-				} else if (tmp8 == 7) {
-					tmp7 = global::DriftwoodIsland.Data.BuildCategory.Wood;
-				} else if (tmp8 == 8) {
-					tmp7 = global::DriftwoodIsland.Data.BuildCategory.Rock;
-				} else if (tmp8 == 9) {
-					tmp7 = global::DriftwoodIsland.Data.BuildCategory.Green;
-				} else if (tmp8 == 10) {
-					tmp7 = global::DriftwoodIsland.Data.BuildCategory.Water;
+				DriftwoodIsland.Data.BuildCategory category = default(DriftwoodIsland.Data.BuildCategory);
+				int categoryTag = source_.ReadInt32();
+				if (categoryTag == 0) {
+					category = global::DriftwoodIsland.Data.BuildCategory.Ground;
+				} else if (categoryTag == 1) {
+					category = global::DriftwoodIsland.Data.BuildCategory.Plant1;
+				} else if (categoryTag == 2) {
+					category = global::DriftwoodIsland.Data.BuildCategory.Plant2;
+				} else if (categoryTag == 3) {
+					category = global::DriftwoodIsland.Data.BuildCategory.Plant3;
+				} else if (categoryTag == 4) {
+					category = global::DriftwoodIsland.Data.BuildCategory.Build1;
+				} else if (categoryTag == 5) {
+					category = global::DriftwoodIsland.Data.BuildCategory.Build2;
+				} else if (categoryTag == 6) {
+					category = global::DriftwoodIsland.Data.BuildCategory.Build3;
+				} else if (categoryTag == 7) {
+					category = global::DriftwoodIsland.Data.BuildCategory.Wood;
+				} else if (categoryTag == 8) {
+					category = global::DriftwoodIsland.Data.BuildCategory.Rock;
+				} else if (categoryTag == 9) {
+					category = global::DriftwoodIsland.Data.BuildCategory.Green;
+				} else if (categoryTag == 10) {
+					category = global::DriftwoodIsland.Data.BuildCategory.Water;
 				} else {
 					// Category must be 0 to 10, mapped in order from Ground to Water. Any other
 					// value throws.
-					source_.ThrowEnumException(typeof(global::DriftwoodIsland.Data.BuildCategory), tmp8);
+					source_.ThrowEnumException(typeof(global::DriftwoodIsland.Data.BuildCategory), categoryTag);
 				}
-				global::DriftwoodIsland.Data.BuildCategory tmp9 = (DriftwoodIsland.Data.BuildCategory)tmp7;
-				obj.Category = tmp9;
+				obj.Category = category;
 				break;
 			default:
 				if (obj == null) {
@@ -331,12 +316,12 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 		if (obj.GetType() != typeof(MapSlot)) {
 			ThrowUnexpectedSubtype(typeof(MapSlot), obj.GetType());
 		}
-		global::DriftwoodIsland.Data.Explore tmp1 = default(global::DriftwoodIsland.Data.Explore);
-		if ((tmp1 = (global::DriftwoodIsland.Data.Explore)obj.Explore) != null) {
+		global::DriftwoodIsland.Data.Explore explore = default(global::DriftwoodIsland.Data.Explore);
+		if ((explore = obj.Explore) != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest_);
 			// Explore is reference-tracked. An instance shared by several map slots is written in
 			// full once, and later slots store only a reference to it.
-			ProtoBuf.BclHelpers.WriteNetObject(tmp1, dest_, 50, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+			ProtoBuf.BclHelpers.WriteNetObject(explore, dest_, 50, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 		}
 	}
 	static MapSlot Read(MapSlot obj, ProtoBuf.ProtoReader source_) {
@@ -349,12 +334,11 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
 					obj = tmp;
 				}
-				global::DriftwoodIsland.Data.Explore tmp1 = default(global::DriftwoodIsland.Data.Explore);
-				global::DriftwoodIsland.Data.Explore x1 = (global::DriftwoodIsland.Data.Explore)obj.Explore;
+				global::DriftwoodIsland.Data.Explore explore = default(global::DriftwoodIsland.Data.Explore);
 				// The current Explore is passed in, so a reference read can resolve to it. A null
 				// result keeps the existing value.
-				if ((tmp1 = (global::DriftwoodIsland.Data.Explore)ProtoBuf.BclHelpers.ReadNetObject(x1, source_, 50, typeof(Explore), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor)) != null) {
-					obj.Explore = tmp1;
+				if ((explore = (global::DriftwoodIsland.Data.Explore)ProtoBuf.BclHelpers.ReadNetObject(obj.Explore, source_, 50, typeof(Explore), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor)) != null) {
+					obj.Explore = explore;
 				}
 				break;
 			default:
@@ -397,27 +381,27 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 				ThrowUnexpectedSubtype(typeof(Slot), obj.GetType());
 			}
 		}
-		global::System.Single tmp1 = default(global::System.Single);
+		global::System.Single posX = default(global::System.Single);
 		// Zero coordinates and sizes are not written. Each non-zero value takes a fixed four-byte
 		// float.
-		if ((tmp1 = (global::System.Single)obj.PosX) != 0f) {
+		if ((posX = obj.PosX) != 0f) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, dest_);
-			ProtoBuf.ProtoWriter.WriteSingle(tmp1, dest_);
+			ProtoBuf.ProtoWriter.WriteSingle(posX, dest_);
 		}
-		global::System.Single tmp2 = default(global::System.Single);
-		if ((tmp2 = (global::System.Single)obj.PosY) != 0f) {
+		global::System.Single posY = default(global::System.Single);
+		if ((posY = obj.PosY) != 0f) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest_);
-			ProtoBuf.ProtoWriter.WriteSingle(tmp2, dest_);
+			ProtoBuf.ProtoWriter.WriteSingle(posY, dest_);
 		}
-		global::System.Single tmp3 = default(global::System.Single);
-		if ((tmp3 = (global::System.Single)obj.SizeX) != 0f) {
+		global::System.Single sizeX = default(global::System.Single);
+		if ((sizeX = obj.SizeX) != 0f) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, dest_);
-			ProtoBuf.ProtoWriter.WriteSingle(tmp3, dest_);
+			ProtoBuf.ProtoWriter.WriteSingle(sizeX, dest_);
 		}
-		global::System.Single tmp4 = default(global::System.Single);
-		if ((tmp4 = (global::System.Single)obj.SizeY) != 0f) {
+		global::System.Single sizeY = default(global::System.Single);
+		if ((sizeY = obj.SizeY) != 0f) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, dest_);
-			ProtoBuf.ProtoWriter.WriteSingle(tmp4, dest_);
+			ProtoBuf.ProtoWriter.WriteSingle(sizeY, dest_);
 		}
 	}
 	static Slot Read(Slot obj, ProtoBuf.ProtoReader source_) {
@@ -431,9 +415,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
 					obj = tmp;
 				}
-				float tmp1 = default(float);
-				tmp1 = source_.ReadSingle();
-				obj.PosX = tmp1;
+				obj.PosX = source_.ReadSingle();
 				break;
 			case 2:
 				if (obj == null) {
@@ -441,9 +423,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
 					obj = tmp;
 				}
-				float tmp2 = default(float);
-				tmp2 = source_.ReadSingle();
-				obj.PosY = tmp2;
+				obj.PosY = source_.ReadSingle();
 				break;
 			case 3:
 				if (obj == null) {
@@ -451,9 +431,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
 					obj = tmp;
 				}
-				float tmp3 = default(float);
-				tmp3 = source_.ReadSingle();
-				obj.SizeX = tmp3;
+				obj.SizeX = source_.ReadSingle();
 				break;
 			case 4:
 				if (obj == null) {
@@ -461,9 +439,7 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
 					obj = tmp;
 				}
-				float tmp4 = default(float);
-				tmp4 = source_.ReadSingle();
-				obj.SizeY = (float)tmp4;
+				obj.SizeY = source_.ReadSingle();
 				break;
 			case 751:
 				// Base fields may already have been read into a plain Slot. Merge copies them into
@@ -478,9 +454,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 				// null obj makes the nested Read create the MapSlot itself.
 				MapSlot mapSlot = (MapSlot)obj;
 				token_ = ProtoBuf.ProtoReader.StartSubItem(source_);
-				MapSlot tmp5 = Read(mapSlot, source_);
+				MapSlot readMapSlot = Read(mapSlot, source_);
 				ProtoBuf.ProtoReader.EndSubItem(token_, source_);
-				obj = tmp5;
+				obj = readMapSlot;
 				break;
 			case 752:
 				// Same upgrade as field 751: base fields read before this point are merged into a
@@ -493,9 +469,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 				}
 				CampSlot campSlot = (CampSlot)obj;
 				token_ = ProtoBuf.ProtoReader.StartSubItem(source_);
-				CampSlot tmp6 = Read(campSlot, source_);
+				CampSlot readCampSlot = Read(campSlot, source_);
 				ProtoBuf.ProtoReader.EndSubItem(token_, source_);
-				obj = tmp6;
+				obj = readCampSlot;
 				break;
 			default:
 				if (obj == null) {
@@ -519,12 +495,12 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 		if (obj.GetType() != typeof(CampSlot)) {
 			ThrowUnexpectedSubtype(typeof(CampSlot), obj.GetType());
 		}
-		global::DriftwoodIsland.Data.Build tmp1 = default(global::DriftwoodIsland.Data.Build);
-		if ((tmp1 = (global::DriftwoodIsland.Data.Build)obj.Build) != null) {
+		global::DriftwoodIsland.Data.Build build = default(global::DriftwoodIsland.Data.Build);
+		if ((build = obj.Build) != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest_);
 			// Build is reference-tracked like Explore, so camp slots sharing one Build keep
 			// sharing it after reading.
-			ProtoBuf.BclHelpers.WriteNetObject(tmp1, dest_, 50, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+			ProtoBuf.BclHelpers.WriteNetObject(build, dest_, 50, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 		}
 	}
 	static CampSlot Read(CampSlot obj, ProtoBuf.ProtoReader source_) {
@@ -537,11 +513,10 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
 					obj = tmp;
 				}
-				global::DriftwoodIsland.Data.Build tmp1 = default(global::DriftwoodIsland.Data.Build);
-				global::DriftwoodIsland.Data.Build x1 = (global::DriftwoodIsland.Data.Build)obj.Build;
+				global::DriftwoodIsland.Data.Build build = default(global::DriftwoodIsland.Data.Build);
 				// The existing Build is passed in, and a null result keeps it unchanged.
-				if ((tmp1 = (global::DriftwoodIsland.Data.Build)ProtoBuf.BclHelpers.ReadNetObject(x1, source_, 50, typeof(Build), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor)) != null) {
-					obj.Build = tmp1;
+				if ((build = (global::DriftwoodIsland.Data.Build)ProtoBuf.BclHelpers.ReadNetObject(obj.Build, source_, 50, typeof(Build), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor)) != null) {
+					obj.Build = build;
 				}
 				break;
 			default:
@@ -566,51 +541,47 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 		if (obj.GetType() != typeof(Camp)) {
 			ThrowUnexpectedSubtype(typeof(Camp), obj.GetType());
 		}
-		int tmp1 = default(int);
-		if ((tmp1 = (int)obj.NumOfHorizontalTiles) != 0) {
+		int numOfHorizontalTiles = default(int);
+		if ((numOfHorizontalTiles = obj.NumOfHorizontalTiles) != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest_);
-			ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest_);
+			ProtoBuf.ProtoWriter.WriteInt32(numOfHorizontalTiles, dest_);
 		}
-		int tmp2 = default(int);
-		if ((tmp2 = (int)obj.NumOfVerticalTiles) != 0) {
+		int numOfVerticalTiles = default(int);
+		if ((numOfVerticalTiles = obj.NumOfVerticalTiles) != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest_);
-			ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest_);
+			ProtoBuf.ProtoWriter.WriteInt32(numOfVerticalTiles, dest_);
 		}
-		global::System.Single tmp3 = default(global::System.Single);
-		if ((tmp3 = (global::System.Single)obj.TileWidth) != 0f) {
+		global::System.Single tileWidth = default(global::System.Single);
+		if ((tileWidth = obj.TileWidth) != 0f) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, dest_);
-			ProtoBuf.ProtoWriter.WriteSingle(tmp3, dest_);
+			ProtoBuf.ProtoWriter.WriteSingle(tileWidth, dest_);
 		}
-		global::System.Single tmp4 = default(global::System.Single);
-		if ((tmp4 = (global::System.Single)obj.TileHeight) != 0f) {
+		global::System.Single tileHeight = default(global::System.Single);
+		if ((tileHeight = obj.TileHeight) != 0f) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, dest_);
-			ProtoBuf.ProtoWriter.WriteSingle(tmp4, dest_);
+			ProtoBuf.ProtoWriter.WriteSingle(tileHeight, dest_);
 		}
-		global::System.Collections.Generic.Dictionary<global::System.String, global::DriftwoodIsland.Data.CampSlot> tmp5 = default(global::System.Collections.Generic.Dictionary<global::System.String, global::DriftwoodIsland.Data.CampSlot>);
-		global::System.Collections.Generic.Dictionary<global::System.String, global::DriftwoodIsland.Data.CampSlot> tmp6 = default(global::System.Collections.Generic.Dictionary<global::System.String, global::DriftwoodIsland.Data.CampSlot>);
-		if ((tmp5 = (global::System.Collections.Generic.Dictionary<global::System.String, global::DriftwoodIsland.Data.CampSlot>)obj.Slots) != null) {
-			tmp6 = tmp5;
+		global::System.Collections.Generic.Dictionary<global::System.String, global::DriftwoodIsland.Data.CampSlot> slots = default(global::System.Collections.Generic.Dictionary<global::System.String, global::DriftwoodIsland.Data.CampSlot>);
+		if ((slots = obj.Slots) != null) {
 			// Each dictionary entry becomes its own field-5 block holding the key and the
 			// CampSlot. Entries follow the dictionary's enumeration order. A null dictionary and
 			// an empty one both write nothing, so a reader cannot tell them apart.
-			foreach (global::System.Collections.Generic.KeyValuePair<global::System.String, global::DriftwoodIsland.Data.CampSlot> slotPair in tmp6) {
+			foreach (global::System.Collections.Generic.KeyValuePair<global::System.String, global::DriftwoodIsland.Data.CampSlot> slotPair in slots) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest_);
 				ProtoBuf.SubItemToken token_ = ProtoBuf.ProtoWriter.StartSubItem(null, dest_);
 				Write(slotPair, dest_);
 				ProtoBuf.ProtoWriter.EndSubItem(token_, dest_);
 			}
 		}
-		global::System.Collections.Generic.Dictionary<global::System.String, global::System.Collections.Generic.List<global::DriftwoodIsland.Data.CampSlot>> tmp7 = default(global::System.Collections.Generic.Dictionary<global::System.String, global::System.Collections.Generic.List<global::DriftwoodIsland.Data.CampSlot>>);
-		global::System.Collections.Generic.Dictionary<global::System.String, global::System.Collections.Generic.List<global::DriftwoodIsland.Data.CampSlot>> tmp8 = default(global::System.Collections.Generic.Dictionary<global::System.String, global::System.Collections.Generic.List<global::DriftwoodIsland.Data.CampSlot>>);
-		if ((tmp7 = (global::System.Collections.Generic.Dictionary<global::System.String, global::System.Collections.Generic.List<global::DriftwoodIsland.Data.CampSlot>>)obj.Tiers) != null) {
-			tmp8 = tmp7;
+		global::System.Collections.Generic.Dictionary<global::System.String, global::System.Collections.Generic.List<global::DriftwoodIsland.Data.CampSlot>> tiers = default(global::System.Collections.Generic.Dictionary<global::System.String, global::System.Collections.Generic.List<global::DriftwoodIsland.Data.CampSlot>>);
+		if ((tiers = obj.Tiers) != null) {
 			// Each tier entry is written the same way under field 6, as a key paired with its list
 			// of CampSlots.
-			foreach (global::System.Collections.Generic.KeyValuePair<global::System.String, global::System.Collections.Generic.List<global::DriftwoodIsland.Data.CampSlot>> tierPair in tmp8) {
+			foreach (global::System.Collections.Generic.KeyValuePair<global::System.String, global::System.Collections.Generic.List<global::DriftwoodIsland.Data.CampSlot>> tierPair in tiers) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest_);
-				ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(null, dest_);
+				ProtoBuf.SubItemToken token_ = ProtoBuf.ProtoWriter.StartSubItem(null, dest_);
 				Write(tierPair, dest_);
-				ProtoBuf.ProtoWriter.EndSubItem(token_2, dest_);
+				ProtoBuf.ProtoWriter.EndSubItem(token_, dest_);
 			}
 		}
 	}
