@@ -302,22 +302,21 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel 
     /// </summary>
     static void Write(DriftwoodIsland.Data.Build obj, ProtoBuf.ProtoWriter writer) {
         if (obj.GetType() != typeof(DriftwoodIsland.Data.Build)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DriftwoodIsland.Data.Build), obj.GetType());
-        DriftwoodIsland.Data.Tier _type0 = obj.Tier;
-        if (_type0 != null) {
+        DriftwoodIsland.Data.Tier _tier = obj.Tier;
+        if (_tier != null) {
             // Tier is written as a reference, so a Tier shared between builds is stored once and
             // later only its id is written.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            ProtoBuf.BclHelpers.WriteNetObject(_type0, writer, 52, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(_tier, writer, 52, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
         // A null or empty Parts list writes nothing, and reading it back leaves Parts as it was.
-        List<DriftwoodIsland.Data.ItemAmount> _list2 = obj.Parts;
-        if (_list2 != null) {
-            var _enum3 = _list2;
-            foreach (var _item3 in _enum3) {
+        List<DriftwoodIsland.Data.ItemAmount> _parts = obj.Parts;
+        if (_parts != null) {
+            foreach (var _part in _parts) {
                 // Each part gets its own group-framed field 5 header; the reader gathers
                 // consecutive field-5 entries into the list.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.StartGroup, writer);
-                ProtoBuf.BclHelpers.WriteNetObject(_item3, writer, 46, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+                ProtoBuf.BclHelpers.WriteNetObject(_part, writer, 46, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
             }
         }
     }
@@ -390,12 +389,12 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel 
     /// </summary>
     static void Write(DriftwoodIsland.Data.Consume obj, ProtoBuf.ProtoWriter writer) {
         if (obj.GetType() != typeof(DriftwoodIsland.Data.Consume)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DriftwoodIsland.Data.Consume), obj.GetType());
-        DriftwoodIsland.Data.Item _type0 = obj.Item;
-        if (_type0 != null) {
+        DriftwoodIsland.Data.Item _item = obj.Item;
+        if (_item != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             // Item is written with DynamicType, so the stream records its concrete type, such as
             // Food or Tool, and it comes back as that subtype.
-            ProtoBuf.BclHelpers.WriteNetObject(_type0, writer, -1, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.DynamicType | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(_item, writer, -1, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.DynamicType | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
     }
     static DriftwoodIsland.Data.Consume Read(DriftwoodIsland.Data.Consume obj, ProtoBuf.ProtoReader reader) {
@@ -439,12 +438,12 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel 
     /// </summary>
     static void Write(DriftwoodIsland.Data.FriendExplore obj, ProtoBuf.ProtoWriter writer) {
         if (obj.GetType() != typeof(DriftwoodIsland.Data.FriendExplore)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DriftwoodIsland.Data.FriendExplore), obj.GetType());
-        DriftwoodIsland.Data.MapSlot _type0 = obj.Slot;
-        if (_type0 != null) {
+        DriftwoodIsland.Data.MapSlot _slot = obj.Slot;
+        if (_slot != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             // Slot is stored as a shared reference, so several explores pointing at one MapSlot
             // keep pointing at one instance after loading.
-            ProtoBuf.BclHelpers.WriteNetObject(_type0, writer, 50, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(_slot, writer, 50, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
     }
     static DriftwoodIsland.Data.FriendExplore Read(DriftwoodIsland.Data.FriendExplore obj, ProtoBuf.ProtoReader reader) {
@@ -495,15 +494,15 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel 
             Write(_item, writer);
             ProtoBuf.ProtoWriter.EndSubItem(_token, writer);
         } else if (obj.GetType() != typeof(DriftwoodIsland.Data.Explore)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DriftwoodIsland.Data.Explore), obj.GetType());
-        DriftwoodIsland.Data.Discover _type0 = obj.Discover;
-        if (_type0 != null) {
+        DriftwoodIsland.Data.Discover _discover = obj.Discover;
+        if (_discover != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            ProtoBuf.BclHelpers.WriteNetObject(_type0, writer, 50, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(_discover, writer, 50, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
-        DriftwoodIsland.Data.Search _type2 = obj.Search;
-        if (_type2 != null) {
+        DriftwoodIsland.Data.Search _search = obj.Search;
+        if (_search != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            ProtoBuf.BclHelpers.WriteNetObject(_type2, writer, 50, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(_search, writer, 50, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
     }
     /// <summary>
@@ -653,27 +652,27 @@ public sealed partial class DriftwoodIslandSerializer : ProtoBuf.Meta.TypeModel 
             Write(_item, writer);
             ProtoBuf.ProtoWriter.EndSubItem(_token, writer);
         } else if (obj.GetType() != typeof(DriftwoodIsland.Data.Item)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DriftwoodIsland.Data.Item), obj.GetType());
-        DriftwoodIsland.Data.Amount _type0 = obj.Amount;
-        if (_type0 != null) {
+        DriftwoodIsland.Data.Amount _amount = obj.Amount;
+        if (_amount != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             // Amount is a shared reference; a null Amount writes nothing, so it stays null or
             // keeps its default when read.
-            ProtoBuf.BclHelpers.WriteNetObject(_type0, writer, 46, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(_amount, writer, 46, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
-        DriftwoodIsland.Data.Duration _type2 = obj.Duration;
-        if (_type2 != null) {
+        DriftwoodIsland.Data.Duration _duration = obj.Duration;
+        if (_duration != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            ProtoBuf.BclHelpers.WriteNetObject(_type2, writer, 45, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(_duration, writer, 45, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
-        DriftwoodIsland.Data.DescriptionInfo _type4 = obj.DescriptionInfo;
-        if (_type4 != null) {
+        DriftwoodIsland.Data.DescriptionInfo _descriptionInfo = obj.DescriptionInfo;
+        if (_descriptionInfo != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-            ProtoBuf.BclHelpers.WriteNetObject(_type4, writer, 42, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(_descriptionInfo, writer, 42, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
-        DriftwoodIsland.Data.IconInfo _type6 = obj.IconInfo;
-        if (_type6 != null) {
+        DriftwoodIsland.Data.IconInfo _iconInfo = obj.IconInfo;
+        if (_iconInfo != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-            ProtoBuf.BclHelpers.WriteNetObject(_type6, writer, 43, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(_iconInfo, writer, 43, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
     }
 }
