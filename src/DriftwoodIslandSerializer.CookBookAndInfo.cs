@@ -19,12 +19,12 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
                 // passed in by the caller is filled in place and keeps any properties the stream
                 // does not mention.
                 if (value == null) {
-                    DriftwoodIsland.Data.CookBook tmp = new DriftwoodIsland.Data.CookBook();
+                    DriftwoodIsland.Data.CookBook cookBook = new DriftwoodIsland.Data.CookBook();
                     // NoteObject registers the new instance with the reader before any nested
                     // object is read, so a nested item that refers back to it by reference
                     // resolves to this same instance.
-                    ProtoReader.NoteObject(tmp, source);
-                    value = tmp;
+                    ProtoReader.NoteObject(cookBook, source);
+                    value = cookBook;
                 }
                 Dictionary<string, DriftwoodIsland.Data.Recipe> __pbn__Recipes = value.Recipes;
                 // This keeps the dictionary that was already on the object. If one existed,
@@ -68,9 +68,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
             case 2: {
                 if (value == null) {
-                    DriftwoodIsland.Data.CookBook tmp2 = new DriftwoodIsland.Data.CookBook();
-                    ProtoReader.NoteObject(tmp2, source);
-                    value = tmp2;
+                    DriftwoodIsland.Data.CookBook cookBook = new DriftwoodIsland.Data.CookBook();
+                    ProtoReader.NoteObject(cookBook, source);
+                    value = cookBook;
                 }
                 // This is a plain scalar, so if field 2 appears more than once, the last value
                 // read wins.
@@ -79,18 +79,18 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
             case 3: {
                 if (value == null) {
-                    DriftwoodIsland.Data.CookBook tmp3 = new DriftwoodIsland.Data.CookBook();
-                    ProtoReader.NoteObject(tmp3, source);
-                    value = tmp3;
+                    DriftwoodIsland.Data.CookBook cookBook = new DriftwoodIsland.Data.CookBook();
+                    ProtoReader.NoteObject(cookBook, source);
+                    value = cookBook;
                 }
                 value.Revision = source.ReadInt32();
                 break;
             }
             case 12: {
                 if (value == null) {
-                    DriftwoodIsland.Data.CookBook tmp4 = new DriftwoodIsland.Data.CookBook();
-                    ProtoReader.NoteObject(tmp4, source);
-                    value = tmp4;
+                    DriftwoodIsland.Data.CookBook cookBook = new DriftwoodIsland.Data.CookBook();
+                    ProtoReader.NoteObject(cookBook, source);
+                    value = cookBook;
                 }
                 Dictionary<string, DriftwoodIsland.Data.Base> __pbn__Objects = value.Objects;
                 Dictionary<string, DriftwoodIsland.Data.Base> __pbn__field = __pbn__Objects;
@@ -116,9 +116,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
             case 13: {
                 if (value == null) {
-                    DriftwoodIsland.Data.CookBook tmp5 = new DriftwoodIsland.Data.CookBook();
-                    ProtoReader.NoteObject(tmp5, source);
-                    value = tmp5;
+                    DriftwoodIsland.Data.CookBook cookBook = new DriftwoodIsland.Data.CookBook();
+                    ProtoReader.NoteObject(cookBook, source);
+                    value = cookBook;
                 }
                 // Group values are lists. Each list is read inside its own entry sub-item, so the
                 // lists are not merged across entries that share a key; a shared key throws on Add
@@ -147,9 +147,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
             case 14: {
                 if (value == null) {
-                    DriftwoodIsland.Data.CookBook tmp6 = new DriftwoodIsland.Data.CookBook();
-                    ProtoReader.NoteObject(tmp6, source);
-                    value = tmp6;
+                    DriftwoodIsland.Data.CookBook cookBook = new DriftwoodIsland.Data.CookBook();
+                    ProtoReader.NoteObject(cookBook, source);
+                    value = cookBook;
                 }
                 // Keys here are int rather than string, but the merge and duplicate-key rules are
                 // the same as for Recipes.
@@ -177,9 +177,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
             case 15: {
                 if (value == null) {
-                    DriftwoodIsland.Data.CookBook tmp7 = new DriftwoodIsland.Data.CookBook();
-                    ProtoReader.NoteObject(tmp7, source);
-                    value = tmp7;
+                    DriftwoodIsland.Data.CookBook cookBook = new DriftwoodIsland.Data.CookBook();
+                    ProtoReader.NoteObject(cookBook, source);
+                    value = cookBook;
                 }
                 Dictionary<string, List<int>> __pbn__Triggers = value.Triggers;
                 Dictionary<string, List<int>> __pbn__field = __pbn__Triggers;
@@ -205,9 +205,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
             case 16: {
                 if (value == null) {
-                    DriftwoodIsland.Data.CookBook tmp8 = new DriftwoodIsland.Data.CookBook();
-                    ProtoReader.NoteObject(tmp8, source);
-                    value = tmp8;
+                    DriftwoodIsland.Data.CookBook cookBook = new DriftwoodIsland.Data.CookBook();
+                    ProtoReader.NoteObject(cookBook, source);
+                    value = cookBook;
                 }
                 Dictionary<string, DriftwoodIsland.Data.ShopItem> __pbn__ShopItems = value.ShopItems;
                 Dictionary<string, DriftwoodIsland.Data.ShopItem> __pbn__field = __pbn__ShopItems;
@@ -233,9 +233,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
             case 17: {
                 if (value == null) {
-                    DriftwoodIsland.Data.CookBook tmp9 = new DriftwoodIsland.Data.CookBook();
-                    ProtoReader.NoteObject(tmp9, source);
-                    value = tmp9;
+                    DriftwoodIsland.Data.CookBook cookBook = new DriftwoodIsland.Data.CookBook();
+                    ProtoReader.NoteObject(cookBook, source);
+                    value = cookBook;
                 }
                 Dictionary<int, List<string>> __pbn__ReverseTriggers = value.ReverseTriggers;
                 Dictionary<int, List<string>> __pbn__field = __pbn__ReverseTriggers;
@@ -261,9 +261,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
             case 20: {
                 if (value == null) {
-                    DriftwoodIsland.Data.CookBook tmp10 = new DriftwoodIsland.Data.CookBook();
-                    ProtoReader.NoteObject(tmp10, source);
-                    value = tmp10;
+                    DriftwoodIsland.Data.CookBook cookBook = new DriftwoodIsland.Data.CookBook();
+                    ProtoReader.NoteObject(cookBook, source);
+                    value = cookBook;
                 }
                 // The current Map is passed in, so a non-null Map can be filled in place. With
                 // AsReference, the result may be an instance already seen elsewhere in this
@@ -276,9 +276,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
             case 21: {
                 if (value == null) {
-                    DriftwoodIsland.Data.CookBook tmp11 = new DriftwoodIsland.Data.CookBook();
-                    ProtoReader.NoteObject(tmp11, source);
-                    value = tmp11;
+                    DriftwoodIsland.Data.CookBook cookBook = new DriftwoodIsland.Data.CookBook();
+                    ProtoReader.NoteObject(cookBook, source);
+                    value = cookBook;
                 }
                 // Same reference handling as Map: a Camp written once and referenced again comes
                 // back as one shared object.
@@ -290,9 +290,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
             case 22: {
                 if (value == null) {
-                    DriftwoodIsland.Data.CookBook tmp12 = new DriftwoodIsland.Data.CookBook();
-                    ProtoReader.NoteObject(tmp12, source);
-                    value = tmp12;
+                    DriftwoodIsland.Data.CookBook cookBook = new DriftwoodIsland.Data.CookBook();
+                    ProtoReader.NoteObject(cookBook, source);
+                    value = cookBook;
                 }
                 // A null string means nothing usable was read, so Init keeps its current value.
                 string text = source.ReadString();
@@ -305,9 +305,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
                 // Even an unknown field forces the CookBook to exist, so a stream holding only
                 // unrecognised fields still returns a new instance rather than null.
                 if (value == null) {
-                    DriftwoodIsland.Data.CookBook tmp13 = new DriftwoodIsland.Data.CookBook();
-                    ProtoReader.NoteObject(tmp13, source);
-                    value = tmp13;
+                    DriftwoodIsland.Data.CookBook cookBook = new DriftwoodIsland.Data.CookBook();
+                    ProtoReader.NoteObject(cookBook, source);
+                    value = cookBook;
                 }
                 // Unknown field numbers are skipped whole according to their wire type, so data
                 // with extra fields still reads.
@@ -319,9 +319,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
         // This branch is reached when the message had no fields at all: an empty message reads
         // back as a default CookBook.
         if (value == null) {
-            DriftwoodIsland.Data.CookBook tmp14 = new DriftwoodIsland.Data.CookBook();
-            ProtoReader.NoteObject(tmp14, source);
-            value = tmp14;
+            DriftwoodIsland.Data.CookBook cookBook = new DriftwoodIsland.Data.CookBook();
+            ProtoReader.NoteObject(cookBook, source);
+            value = cookBook;
         }
         return value;
     }
@@ -393,9 +393,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             switch (num) {
             case 1: {
                 if (value == null) {
-                    DriftwoodIsland.Data.DescriptionInfo tmp = new DriftwoodIsland.Data.DescriptionInfo();
-                    ProtoReader.NoteObject(tmp, source);
-                    value = tmp;
+                    DriftwoodIsland.Data.DescriptionInfo descriptionInfo = new DriftwoodIsland.Data.DescriptionInfo();
+                    ProtoReader.NoteObject(descriptionInfo, source);
+                    value = descriptionInfo;
                 }
                 string text = source.ReadString();
                 if (text != null) {
@@ -405,9 +405,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
             case 2: {
                 if (value == null) {
-                    DriftwoodIsland.Data.DescriptionInfo tmp2 = new DriftwoodIsland.Data.DescriptionInfo();
-                    ProtoReader.NoteObject(tmp2, source);
-                    value = tmp2;
+                    DriftwoodIsland.Data.DescriptionInfo descriptionInfo = new DriftwoodIsland.Data.DescriptionInfo();
+                    ProtoReader.NoteObject(descriptionInfo, source);
+                    value = descriptionInfo;
                 }
                 string text = source.ReadString();
                 if (text != null) {
@@ -417,9 +417,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
             case 3: {
                 if (value == null) {
-                    DriftwoodIsland.Data.DescriptionInfo tmp3 = new DriftwoodIsland.Data.DescriptionInfo();
-                    ProtoReader.NoteObject(tmp3, source);
-                    value = tmp3;
+                    DriftwoodIsland.Data.DescriptionInfo descriptionInfo = new DriftwoodIsland.Data.DescriptionInfo();
+                    ProtoReader.NoteObject(descriptionInfo, source);
+                    value = descriptionInfo;
                 }
                 string text = source.ReadString();
                 if (text != null) {
@@ -429,9 +429,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
             case 4: {
                 if (value == null) {
-                    DriftwoodIsland.Data.DescriptionInfo tmp4 = new DriftwoodIsland.Data.DescriptionInfo();
-                    ProtoReader.NoteObject(tmp4, source);
-                    value = tmp4;
+                    DriftwoodIsland.Data.DescriptionInfo descriptionInfo = new DriftwoodIsland.Data.DescriptionInfo();
+                    ProtoReader.NoteObject(descriptionInfo, source);
+                    value = descriptionInfo;
                 }
                 // This is assigned without a presence check. An explicit false in the stream
                 // overwrites true on a reused instance.
@@ -441,9 +441,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
             case 11: {
                 if (value == null) {
-                    DriftwoodIsland.Data.DescriptionInfo tmp5 = new DriftwoodIsland.Data.DescriptionInfo();
-                    ProtoReader.NoteObject(tmp5, source);
-                    value = tmp5;
+                    DriftwoodIsland.Data.DescriptionInfo descriptionInfo = new DriftwoodIsland.Data.DescriptionInfo();
+                    ProtoReader.NoteObject(descriptionInfo, source);
+                    value = descriptionInfo;
                 }
                 // Fields 11, 12 and 13 map to TitleId, DescriptionId and SubtitleId. This must
                 // match the numbers used in Write.
@@ -453,9 +453,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
             case 12: {
                 if (value == null) {
-                    DriftwoodIsland.Data.DescriptionInfo tmp6 = new DriftwoodIsland.Data.DescriptionInfo();
-                    ProtoReader.NoteObject(tmp6, source);
-                    value = tmp6;
+                    DriftwoodIsland.Data.DescriptionInfo descriptionInfo = new DriftwoodIsland.Data.DescriptionInfo();
+                    ProtoReader.NoteObject(descriptionInfo, source);
+                    value = descriptionInfo;
                 }
                 int titleId = source.ReadInt32();
                 value.DescriptionId = titleId;
@@ -463,9 +463,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
             case 13: {
                 if (value == null) {
-                    DriftwoodIsland.Data.DescriptionInfo tmp7 = new DriftwoodIsland.Data.DescriptionInfo();
-                    ProtoReader.NoteObject(tmp7, source);
-                    value = tmp7;
+                    DriftwoodIsland.Data.DescriptionInfo descriptionInfo = new DriftwoodIsland.Data.DescriptionInfo();
+                    ProtoReader.NoteObject(descriptionInfo, source);
+                    value = descriptionInfo;
                 }
                 int titleId = source.ReadInt32();
                 value.SubtitleId = titleId;
@@ -473,9 +473,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
             default: {
                 if (value == null) {
-                    DriftwoodIsland.Data.DescriptionInfo tmp8 = new DriftwoodIsland.Data.DescriptionInfo();
-                    ProtoReader.NoteObject(tmp8, source);
-                    value = tmp8;
+                    DriftwoodIsland.Data.DescriptionInfo descriptionInfo = new DriftwoodIsland.Data.DescriptionInfo();
+                    ProtoReader.NoteObject(descriptionInfo, source);
+                    value = descriptionInfo;
                 }
                 source.SkipField();
                 break;
@@ -483,9 +483,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
         }
         if (value == null) {
-            DriftwoodIsland.Data.DescriptionInfo tmp9 = new DriftwoodIsland.Data.DescriptionInfo();
-            ProtoReader.NoteObject(tmp9, source);
-            value = tmp9;
+            DriftwoodIsland.Data.DescriptionInfo descriptionInfo = new DriftwoodIsland.Data.DescriptionInfo();
+            ProtoReader.NoteObject(descriptionInfo, source);
+            value = descriptionInfo;
         }
         return value;
     }
@@ -518,9 +518,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             switch (num) {
             case 1: {
                 if (value == null) {
-                    DriftwoodIsland.Data.IconInfo tmp = new DriftwoodIsland.Data.IconInfo();
-                    ProtoReader.NoteObject(tmp, source);
-                    value = tmp;
+                    DriftwoodIsland.Data.IconInfo iconInfo = new DriftwoodIsland.Data.IconInfo();
+                    ProtoReader.NoteObject(iconInfo, source);
+                    value = iconInfo;
                 }
                 string text = source.ReadString();
                 if (text != null) {
@@ -530,9 +530,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
             case 2: {
                 if (value == null) {
-                    DriftwoodIsland.Data.IconInfo tmp2 = new DriftwoodIsland.Data.IconInfo();
-                    ProtoReader.NoteObject(tmp2, source);
-                    value = tmp2;
+                    DriftwoodIsland.Data.IconInfo iconInfo = new DriftwoodIsland.Data.IconInfo();
+                    ProtoReader.NoteObject(iconInfo, source);
+                    value = iconInfo;
                 }
                 string text = source.ReadString();
                 if (text != null) {
@@ -542,9 +542,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
             default: {
                 if (value == null) {
-                    DriftwoodIsland.Data.IconInfo tmp3 = new DriftwoodIsland.Data.IconInfo();
-                    ProtoReader.NoteObject(tmp3, source);
-                    value = tmp3;
+                    DriftwoodIsland.Data.IconInfo iconInfo = new DriftwoodIsland.Data.IconInfo();
+                    ProtoReader.NoteObject(iconInfo, source);
+                    value = iconInfo;
                 }
                 source.SkipField();
                 break;
@@ -552,9 +552,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
         }
         if (value == null) {
-            DriftwoodIsland.Data.IconInfo tmp4 = new DriftwoodIsland.Data.IconInfo();
-            ProtoReader.NoteObject(tmp4, source);
-            value = tmp4;
+            DriftwoodIsland.Data.IconInfo iconInfo = new DriftwoodIsland.Data.IconInfo();
+            ProtoReader.NoteObject(iconInfo, source);
+            value = iconInfo;
         }
         return value;
     }
@@ -602,9 +602,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             switch (num) {
             case 1: {
                 if (value == null) {
-                    DriftwoodIsland.Data.LookInfo tmp = new DriftwoodIsland.Data.LookInfo();
-                    ProtoReader.NoteObject(tmp, source);
-                    value = tmp;
+                    DriftwoodIsland.Data.LookInfo lookInfo = new DriftwoodIsland.Data.LookInfo();
+                    ProtoReader.NoteObject(lookInfo, source);
+                    value = lookInfo;
                 }
                 string text = source.ReadString();
                 if (text != null) {
@@ -614,9 +614,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
             case 2: {
                 if (value == null) {
-                    DriftwoodIsland.Data.LookInfo tmp2 = new DriftwoodIsland.Data.LookInfo();
-                    ProtoReader.NoteObject(tmp2, source);
-                    value = tmp2;
+                    DriftwoodIsland.Data.LookInfo lookInfo = new DriftwoodIsland.Data.LookInfo();
+                    ProtoReader.NoteObject(lookInfo, source);
+                    value = lookInfo;
                 }
                 string text = source.ReadString();
                 if (text != null) {
@@ -626,9 +626,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
             case 3: {
                 if (value == null) {
-                    DriftwoodIsland.Data.LookInfo tmp3 = new DriftwoodIsland.Data.LookInfo();
-                    ProtoReader.NoteObject(tmp3, source);
-                    value = tmp3;
+                    DriftwoodIsland.Data.LookInfo lookInfo = new DriftwoodIsland.Data.LookInfo();
+                    ProtoReader.NoteObject(lookInfo, source);
+                    value = lookInfo;
                 }
                 string text = source.ReadString();
                 if (text != null) {
@@ -638,9 +638,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
             case 4: {
                 if (value == null) {
-                    DriftwoodIsland.Data.LookInfo tmp4 = new DriftwoodIsland.Data.LookInfo();
-                    ProtoReader.NoteObject(tmp4, source);
-                    value = tmp4;
+                    DriftwoodIsland.Data.LookInfo lookInfo = new DriftwoodIsland.Data.LookInfo();
+                    ProtoReader.NoteObject(lookInfo, source);
+                    value = lookInfo;
                 }
                 string text = source.ReadString();
                 if (text != null) {
@@ -650,9 +650,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
             case 5: {
                 if (value == null) {
-                    DriftwoodIsland.Data.LookInfo tmp5 = new DriftwoodIsland.Data.LookInfo();
-                    ProtoReader.NoteObject(tmp5, source);
-                    value = tmp5;
+                    DriftwoodIsland.Data.LookInfo lookInfo = new DriftwoodIsland.Data.LookInfo();
+                    ProtoReader.NoteObject(lookInfo, source);
+                    value = lookInfo;
                 }
                 string text = source.ReadString();
                 if (text != null) {
@@ -662,9 +662,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
             default: {
                 if (value == null) {
-                    DriftwoodIsland.Data.LookInfo tmp6 = new DriftwoodIsland.Data.LookInfo();
-                    ProtoReader.NoteObject(tmp6, source);
-                    value = tmp6;
+                    DriftwoodIsland.Data.LookInfo lookInfo = new DriftwoodIsland.Data.LookInfo();
+                    ProtoReader.NoteObject(lookInfo, source);
+                    value = lookInfo;
                 }
                 source.SkipField();
                 break;
@@ -672,9 +672,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
         }
         if (value == null) {
-            DriftwoodIsland.Data.LookInfo tmp7 = new DriftwoodIsland.Data.LookInfo();
-            ProtoReader.NoteObject(tmp7, source);
-            value = tmp7;
+            DriftwoodIsland.Data.LookInfo lookInfo = new DriftwoodIsland.Data.LookInfo();
+            ProtoReader.NoteObject(lookInfo, source);
+            value = lookInfo;
         }
         return value;
     }
@@ -721,9 +721,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             switch (num) {
             case 1: {
                 if (value == null) {
-                    DriftwoodIsland.Data.Duration tmp = new DriftwoodIsland.Data.Duration();
-                    ProtoReader.NoteObject(tmp, source);
-                    value = tmp;
+                    DriftwoodIsland.Data.Duration duration = new DriftwoodIsland.Data.Duration();
+                    ProtoReader.NoteObject(duration, source);
+                    value = duration;
                 }
                 // Fields 1 to 4 map to Days, Hours, Minutes and Seconds. The same local is reused
                 // for each part, and only the property it is assigned to differs.
@@ -733,9 +733,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
             case 2: {
                 if (value == null) {
-                    DriftwoodIsland.Data.Duration tmp2 = new DriftwoodIsland.Data.Duration();
-                    ProtoReader.NoteObject(tmp2, source);
-                    value = tmp2;
+                    DriftwoodIsland.Data.Duration duration = new DriftwoodIsland.Data.Duration();
+                    ProtoReader.NoteObject(duration, source);
+                    value = duration;
                 }
                 int days = source.ReadInt32();
                 value.Hours = days;
@@ -743,9 +743,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
             case 3: {
                 if (value == null) {
-                    DriftwoodIsland.Data.Duration tmp3 = new DriftwoodIsland.Data.Duration();
-                    ProtoReader.NoteObject(tmp3, source);
-                    value = tmp3;
+                    DriftwoodIsland.Data.Duration duration = new DriftwoodIsland.Data.Duration();
+                    ProtoReader.NoteObject(duration, source);
+                    value = duration;
                 }
                 int days = source.ReadInt32();
                 value.Minutes = days;
@@ -753,9 +753,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
             case 4: {
                 if (value == null) {
-                    DriftwoodIsland.Data.Duration tmp4 = new DriftwoodIsland.Data.Duration();
-                    ProtoReader.NoteObject(tmp4, source);
-                    value = tmp4;
+                    DriftwoodIsland.Data.Duration duration = new DriftwoodIsland.Data.Duration();
+                    ProtoReader.NoteObject(duration, source);
+                    value = duration;
                 }
                 int days = source.ReadInt32();
                 value.Seconds = days;
@@ -763,9 +763,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
             }
             default: {
                 if (value == null) {
-                    DriftwoodIsland.Data.Duration tmp5 = new DriftwoodIsland.Data.Duration();
-                    ProtoReader.NoteObject(tmp5, source);
-                    value = tmp5;
+                    DriftwoodIsland.Data.Duration duration = new DriftwoodIsland.Data.Duration();
+                    ProtoReader.NoteObject(duration, source);
+                    value = duration;
                 }
                 source.SkipField();
                 break;
@@ -774,9 +774,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
         }
         // An empty message, such as an all-zero Duration, ends up here and returns a new Duration.
         if (value == null) {
-            DriftwoodIsland.Data.Duration tmp6 = new DriftwoodIsland.Data.Duration();
-            ProtoReader.NoteObject(tmp6, source);
-            value = tmp6;
+            DriftwoodIsland.Data.Duration duration = new DriftwoodIsland.Data.Duration();
+            ProtoReader.NoteObject(duration, source);
+            value = duration;
         }
         return value;
     }
