@@ -13,9 +13,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 				// to this Story. The same check repeats in every case, because any field may
 				// arrive first.
 				if (obj == null) {
-					Story tmp = new Story();
-					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
-					obj = tmp;
+					Story story = new Story();
+					ProtoBuf.ProtoReader.NoteObject(story, source_);
+					obj = story;
 				}
 				string telling = source_.ReadString();
 				if (telling != null) {
@@ -24,9 +24,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 				break;
 			case 10:
 				if (obj == null) {
-					Story tmp = new Story();
-					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
-					obj = tmp;
+					Story story = new Story();
+					ProtoBuf.ProtoReader.NoteObject(story, source_);
+					obj = story;
 				}
 				global::DriftwoodIsland.Data.Location location = default(global::DriftwoodIsland.Data.Location);
 				// With DynamicType and no fixed type, the concrete Location type is taken from the
@@ -38,9 +38,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 				break;
 			case 11:
 				if (obj == null) {
-					Story tmp = new Story();
-					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
-					obj = tmp;
+					Story story = new Story();
+					ProtoBuf.ProtoReader.NoteObject(story, source_);
+					obj = story;
 				}
 				// Items are appended to any list already on the Story, so reading into an existing
 				// object adds to its People rather than replacing them. A new list is created only
@@ -65,17 +65,17 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 				break;
 			case 12:
 				if (obj == null) {
-					Story tmp = new Story();
-					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
-					obj = tmp;
+					Story story = new Story();
+					ProtoBuf.ProtoReader.NoteObject(story, source_);
+					obj = story;
 				}
 				obj.Progress = source_.ReadSingle();
 				break;
 			default:
 				if (obj == null) {
-					Story tmp = new Story();
-					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
-					obj = tmp;
+					Story story = new Story();
+					ProtoBuf.ProtoReader.NoteObject(story, source_);
+					obj = story;
 				}
 				// Unknown fields are skipped rather than rejected, so data carrying extra fields
 				// still loads.
@@ -85,9 +85,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 		}
 		// An empty message still yields a fresh Story, so this method never returns null.
 		if (obj == null) {
-			Story tmp = new Story();
-			ProtoBuf.ProtoReader.NoteObject(tmp, source_);
-			obj = tmp;
+			Story story = new Story();
+			ProtoBuf.ProtoReader.NoteObject(story, source_);
+			obj = story;
 		}
 		return obj;
 	}
@@ -208,17 +208,17 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 			switch (fieldNumber) {
 			case 1:
 				if (obj == null) {
-					Tier tmp = new Tier();
-					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
-					obj = tmp;
+					Tier tier = new Tier();
+					ProtoBuf.ProtoReader.NoteObject(tier, source_);
+					obj = tier;
 				}
 				obj.Level = source_.ReadInt32();
 				break;
 			case 2:
 				if (obj == null) {
-					Tier tmp = new Tier();
-					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
-					obj = tmp;
+					Tier tier = new Tier();
+					ProtoBuf.ProtoReader.NoteObject(tier, source_);
+					obj = tier;
 				}
 				global::System.String id = source_.ReadString();
 				if (id != null) {
@@ -227,17 +227,17 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 				break;
 			case 3:
 				if (obj == null) {
-					Tier tmp = new Tier();
-					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
-					obj = tmp;
+					Tier tier = new Tier();
+					ProtoBuf.ProtoReader.NoteObject(tier, source_);
+					obj = tier;
 				}
 				obj.Visible = source_.ReadBoolean();
 				break;
 			case 4:
 				if (obj == null) {
-					Tier tmp = new Tier();
-					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
-					obj = tmp;
+					Tier tier = new Tier();
+					ProtoBuf.ProtoReader.NoteObject(tier, source_);
+					obj = tier;
 				}
 				DriftwoodIsland.Data.BuildType type = default(DriftwoodIsland.Data.BuildType);
 				int typeTag = source_.ReadInt32();
@@ -260,9 +260,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 				break;
 			case 5:
 				if (obj == null) {
-					Tier tmp = new Tier();
-					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
-					obj = tmp;
+					Tier tier = new Tier();
+					ProtoBuf.ProtoReader.NoteObject(tier, source_);
+					obj = tier;
 				}
 				DriftwoodIsland.Data.BuildCategory category = default(DriftwoodIsland.Data.BuildCategory);
 				int categoryTag = source_.ReadInt32();
@@ -297,18 +297,18 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 				break;
 			default:
 				if (obj == null) {
-					Tier tmp = new Tier();
-					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
-					obj = tmp;
+					Tier tier = new Tier();
+					ProtoBuf.ProtoReader.NoteObject(tier, source_);
+					obj = tier;
 				}
 				source_.SkipField();
 				break;
 			}
 		}
 		if (obj == null) {
-			Tier tmp = new Tier();
-			ProtoBuf.ProtoReader.NoteObject(tmp, source_);
-			obj = tmp;
+			Tier tier = new Tier();
+			ProtoBuf.ProtoReader.NoteObject(tier, source_);
+			obj = tier;
 		}
 		return obj;
 	}
@@ -330,9 +330,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 			switch (fieldNumber) {
 			case 1:
 				if (obj == null) {
-					MapSlot tmp = new MapSlot();
-					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
-					obj = tmp;
+					MapSlot mapSlot = new MapSlot();
+					ProtoBuf.ProtoReader.NoteObject(mapSlot, source_);
+					obj = mapSlot;
 				}
 				global::DriftwoodIsland.Data.Explore explore = default(global::DriftwoodIsland.Data.Explore);
 				// The current Explore is passed in, so a reference read can resolve to it. A null
@@ -343,18 +343,18 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 				break;
 			default:
 				if (obj == null) {
-					MapSlot tmp = new MapSlot();
-					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
-					obj = tmp;
+					MapSlot mapSlot = new MapSlot();
+					ProtoBuf.ProtoReader.NoteObject(mapSlot, source_);
+					obj = mapSlot;
 				}
 				source_.SkipField();
 				break;
 			}
 		}
 		if (obj == null) {
-			MapSlot tmp = new MapSlot();
-			ProtoBuf.ProtoReader.NoteObject(tmp, source_);
-			obj = tmp;
+			MapSlot mapSlot = new MapSlot();
+			ProtoBuf.ProtoReader.NoteObject(mapSlot, source_);
+			obj = mapSlot;
 		}
 		return obj;
 	}
@@ -411,33 +411,33 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 			switch (fieldNumber) {
 			case 1:
 				if (obj == null) {
-					Slot tmp = new Slot();
-					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
-					obj = tmp;
+					Slot slot = new Slot();
+					ProtoBuf.ProtoReader.NoteObject(slot, source_);
+					obj = slot;
 				}
 				obj.PosX = source_.ReadSingle();
 				break;
 			case 2:
 				if (obj == null) {
-					Slot tmp = new Slot();
-					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
-					obj = tmp;
+					Slot slot = new Slot();
+					ProtoBuf.ProtoReader.NoteObject(slot, source_);
+					obj = slot;
 				}
 				obj.PosY = source_.ReadSingle();
 				break;
 			case 3:
 				if (obj == null) {
-					Slot tmp = new Slot();
-					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
-					obj = tmp;
+					Slot slot = new Slot();
+					ProtoBuf.ProtoReader.NoteObject(slot, source_);
+					obj = slot;
 				}
 				obj.SizeX = source_.ReadSingle();
 				break;
 			case 4:
 				if (obj == null) {
-					Slot tmp = new Slot();
-					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
-					obj = tmp;
+					Slot slot = new Slot();
+					ProtoBuf.ProtoReader.NoteObject(slot, source_);
+					obj = slot;
 				}
 				obj.SizeY = source_.ReadSingle();
 				break;
@@ -475,9 +475,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 				break;
 			default:
 				if (obj == null) {
-					Slot tmp = new Slot();
-					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
-					obj = tmp;
+					Slot slot = new Slot();
+					ProtoBuf.ProtoReader.NoteObject(slot, source_);
+					obj = slot;
 				}
 				source_.SkipField();
 				break;
@@ -485,9 +485,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 		}
 		// A message with no fields still produces a plain Slot, never null.
 		if (obj == null) {
-			Slot tmp = new Slot();
-			ProtoBuf.ProtoReader.NoteObject(tmp, source_);
-			obj = tmp;
+			Slot slot = new Slot();
+			ProtoBuf.ProtoReader.NoteObject(slot, source_);
+			obj = slot;
 		}
 		return obj;
 	}
@@ -509,9 +509,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 			switch (fieldNumber) {
 			case 1:
 				if (obj == null) {
-					CampSlot tmp = new CampSlot();
-					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
-					obj = tmp;
+					CampSlot campSlot = new CampSlot();
+					ProtoBuf.ProtoReader.NoteObject(campSlot, source_);
+					obj = campSlot;
 				}
 				global::DriftwoodIsland.Data.Build build = default(global::DriftwoodIsland.Data.Build);
 				// The existing Build is passed in, and a null result keeps it unchanged.
@@ -521,18 +521,18 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 				break;
 			default:
 				if (obj == null) {
-					CampSlot tmp = new CampSlot();
-					ProtoBuf.ProtoReader.NoteObject(tmp, source_);
-					obj = tmp;
+					CampSlot campSlot = new CampSlot();
+					ProtoBuf.ProtoReader.NoteObject(campSlot, source_);
+					obj = campSlot;
 				}
 				source_.SkipField();
 				break;
 			}
 		}
 		if (obj == null) {
-			CampSlot tmp = new CampSlot();
-			ProtoBuf.ProtoReader.NoteObject(tmp, source_);
-			obj = tmp;
+			CampSlot campSlot = new CampSlot();
+			ProtoBuf.ProtoReader.NoteObject(campSlot, source_);
+			obj = campSlot;
 		}
 		return obj;
 	}
