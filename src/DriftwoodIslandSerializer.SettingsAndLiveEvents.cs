@@ -151,9 +151,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 			do {
 				KeyValuePair<String, String> item = new KeyValuePair<String, String>();
 				SubItemToken token = ProtoReader.StartSubItem(source);
-				KeyValuePair<String, String> tmp = Read(item, source);
+				KeyValuePair<String, String> entry = Read(item, source);
 				ProtoReader.EndSubItem(token, source);
-				((ICollection<KeyValuePair<String, String>>)strings).Add(tmp);
+				((ICollection<KeyValuePair<String, String>>)strings).Add(entry);
 			} while (source.TryReadFieldHeader(stringsfieldNumber));
 			// An existing dictionary has been filled in place, so the setter runs only when a new
 			// dictionary was created.
@@ -174,9 +174,9 @@ public sealed partial class DriftwoodIslandSerializer : TypeModel {
 			do {
 				KeyValuePair<String, Int32> item = new KeyValuePair<String, Int32>();
 				SubItemToken token = ProtoReader.StartSubItem(source);
-				KeyValuePair<String, Int32> tmp = Read(item, source);
+				KeyValuePair<String, Int32> entry = Read(item, source);
 				ProtoReader.EndSubItem(token, source);
-				((ICollection<KeyValuePair<String, Int32>>)ints).Add(tmp);
+				((ICollection<KeyValuePair<String, Int32>>)ints).Add(entry);
 			} while (source.TryReadFieldHeader(intsfieldNumber));
 			oldInts = oldInts == ints ? null : ints;
 			if(oldInts != null)
